@@ -297,9 +297,9 @@ namespace WindowsApplication2
                                  }
                                  
                                  
-                                 // Byte 21 stores each timer-control box inverted: a set bit means
-                                 // unchecked. Bit 0 maps to box 0, up to bit 7 for box 7.
-                                 i = buf[21];
+                                 // Byte 21 has bit n set for a checked box n (as Saveparam writes it);
+                                 // i holds it inverted, so a set bit below means unchecked.
+                                 i = (byte)~buf[21];
                                  if((i & 0x01) != 0x00)
                                  {
                                      checkBox_time_ctr0.Checked = false;

@@ -279,12 +279,12 @@ namespace WindowsApplication2
                             num = 1;
                             num4 = (ushort) (num4 | 8);
                         }
+                        this.numericUpDown_defualt_H.Value = num;
                     }
                     else
                     {
                         this.checkBox_Enable_Adaptive_duration.Checked = false;
                     }
-                    this.numericUpDown_defualt_H.Value = num;
                     if ((this.read_byte[0x11] & 0x80) == 0)
                     {
                         this.checkBox_circulate.Checked = false;

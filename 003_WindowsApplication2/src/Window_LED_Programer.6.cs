@@ -38,6 +38,7 @@ namespace WindowsApplication2
                             // button_read_driver_Click, so the four appends below log those same
                             // four bytes.
                             i = (byte)this.serialPort1.Read(this.read_byte, 0, 4);
+                            Rece_num = (byte)(Rece_num - i);
                             this.String_read_driver_test += " ";
                             this.String_read_driver_test += Convert.ToString(this.read_byte[this.read_num_now]);
                             this.read_num_now++;
@@ -114,8 +115,7 @@ namespace WindowsApplication2
                     }                
                 }
                 // Needs read_long payload bytes plus one checksum byte. Rece_num was sampled
-                // before the header was read, so in the same call it still counts those 4 header
-                // bytes.
+                // before the header was read; the header bytes read above are taken off it.
                 if ((this.flag_send == 8) && (Rece_num >= (this.read_long + 1)))
                 {
                     try

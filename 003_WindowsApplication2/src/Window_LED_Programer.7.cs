@@ -455,10 +455,10 @@ namespace WindowsApplication2
                         // reply. The frame is then dropped rather than queued.
                         if (flag_send == 0)
                         {
-                            // A schedule with no time points is refused unless byte 9 is exactly
-                            // 0x0a and adaptive duration is off. The comparison uses the whole
-                            // byte, including any flag bits.
-                            if ((senddata[18] <= 0) && (!((senddata[9] == 0x0a) && ((senddata[15] & 0x80) == 0x00))))
+                            // A schedule with no time points is refused unless byte 9's mode is
+                            // 0x0a and adaptive duration is off. The comparison uses the mode
+                            // nibble, without the flag bits.
+                            if ((senddata[18] <= 0) && (!(((senddata[9] & 0x0f) == 0x0a) && ((senddata[15] & 0x80) == 0x00))))
                             {
                                 if (flag_language == 0) System.Windows.Forms.MessageBox.Show("The param of timing DIM is wrong");
                                 else System.Windows.Forms.MessageBox.Show("定时调光参数错误");
