@@ -1615,7 +1615,7 @@ namespace WindowsApplication2
             resources.GetString("comboBox_boud.Items6")});
             resources.ApplyResources(this.comboBox_boud, "comboBox_boud");
             this.comboBox_boud.Name = "comboBox_boud";
-            this.comboBox_boud.SelectedIndexChanged += new System.EventHandler(this.comboBox_boud_SelectedIndexChanged_1);
+            this.comboBox_boud.SelectedIndexChanged += new System.EventHandler(this.comboBox_boud_SelectedIndexChanged);
             // 
             // label_on_off
             // 
@@ -2588,8 +2588,8 @@ namespace WindowsApplication2
             this.panel_compensate.Controls.Add(this.label_time_kH);
             resources.ApplyResources(this.panel_compensate, "panel_compensate");
             this.panel_compensate.Name = "panel_compensate";
-            this.panel_compensate.Paint += new System.Windows.Forms.PaintEventHandler(this.panel_compensate_Paint);
-            this.panel_compensate.MouseDown += new System.Windows.Forms.MouseEventHandler(this.panel_compensate_MouseDown);
+            this.panel_compensate.Paint += new System.Windows.Forms.PaintEventHandler(this.panel2_Paint);
+            this.panel_compensate.MouseDown += new System.Windows.Forms.MouseEventHandler(this.panel2_MouseDown);
             // 
             // label15
             // 
@@ -2823,196 +2823,196 @@ namespace WindowsApplication2
             this.textBox_kH14.ForeColor = System.Drawing.Color.DimGray;
             resources.ApplyResources(this.textBox_kH14, "textBox_kH14");
             this.textBox_kH14.Name = "textBox_kH14";
-            this.textBox_kH14.TextChanged += new System.EventHandler(this.textBox_kH14_TextChanged_1);
+            this.textBox_kH14.TextChanged += new System.EventHandler(this.textBox_kH14_TextChanged);
             // 
             // textBox_kH13
             // 
             this.textBox_kH13.ForeColor = System.Drawing.Color.DimGray;
             resources.ApplyResources(this.textBox_kH13, "textBox_kH13");
             this.textBox_kH13.Name = "textBox_kH13";
-            this.textBox_kH13.TextChanged += new System.EventHandler(this.textBox_kH13_TextChanged_1);
+            this.textBox_kH13.TextChanged += new System.EventHandler(this.textBox_kH13_TextChanged);
             // 
             // textBox_kH12
             // 
             this.textBox_kH12.ForeColor = System.Drawing.Color.DimGray;
             resources.ApplyResources(this.textBox_kH12, "textBox_kH12");
             this.textBox_kH12.Name = "textBox_kH12";
-            this.textBox_kH12.TextChanged += new System.EventHandler(this.textBox_kH12_TextChanged_1);
+            this.textBox_kH12.TextChanged += new System.EventHandler(this.textBox_kH12_TextChanged);
             // 
             // textBox_kH11
             // 
             this.textBox_kH11.ForeColor = System.Drawing.Color.DimGray;
             resources.ApplyResources(this.textBox_kH11, "textBox_kH11");
             this.textBox_kH11.Name = "textBox_kH11";
-            this.textBox_kH11.TextChanged += new System.EventHandler(this.textBox_kH11_TextChanged_1);
+            this.textBox_kH11.TextChanged += new System.EventHandler(this.textBox_kH11_TextChanged);
             // 
             // textBox_kH10
             // 
             this.textBox_kH10.ForeColor = System.Drawing.Color.DimGray;
             resources.ApplyResources(this.textBox_kH10, "textBox_kH10");
             this.textBox_kH10.Name = "textBox_kH10";
-            this.textBox_kH10.TextChanged += new System.EventHandler(this.textBox_kH10_TextChanged_1);
+            this.textBox_kH10.TextChanged += new System.EventHandler(this.textBox_kH10_TextChanged);
             // 
             // textBox_kH9
             // 
             this.textBox_kH9.ForeColor = System.Drawing.Color.DimGray;
             resources.ApplyResources(this.textBox_kH9, "textBox_kH9");
             this.textBox_kH9.Name = "textBox_kH9";
-            this.textBox_kH9.TextChanged += new System.EventHandler(this.textBox_kH9_TextChanged_1);
+            this.textBox_kH9.TextChanged += new System.EventHandler(this.textBox_kH9_TextChanged);
             // 
             // textBox_kH8
             // 
             this.textBox_kH8.ForeColor = System.Drawing.Color.DimGray;
             resources.ApplyResources(this.textBox_kH8, "textBox_kH8");
             this.textBox_kH8.Name = "textBox_kH8";
-            this.textBox_kH8.TextChanged += new System.EventHandler(this.textBox_kH8_TextChanged_1);
+            this.textBox_kH8.TextChanged += new System.EventHandler(this.textBox_kH8_TextChanged);
             // 
             // textBox_kH7
             // 
             this.textBox_kH7.ForeColor = System.Drawing.Color.DimGray;
             resources.ApplyResources(this.textBox_kH7, "textBox_kH7");
             this.textBox_kH7.Name = "textBox_kH7";
-            this.textBox_kH7.TextChanged += new System.EventHandler(this.textBox_kH7_TextChanged_1);
+            this.textBox_kH7.TextChanged += new System.EventHandler(this.textBox_kH7_TextChanged);
             // 
             // textBox_kH6
             // 
             this.textBox_kH6.ForeColor = System.Drawing.Color.DimGray;
             resources.ApplyResources(this.textBox_kH6, "textBox_kH6");
             this.textBox_kH6.Name = "textBox_kH6";
-            this.textBox_kH6.TextChanged += new System.EventHandler(this.textBox_kH6_TextChanged_1);
+            this.textBox_kH6.TextChanged += new System.EventHandler(this.textBox_kH6_TextChanged);
             // 
             // textBox_kH5
             // 
             this.textBox_kH5.ForeColor = System.Drawing.Color.DimGray;
             resources.ApplyResources(this.textBox_kH5, "textBox_kH5");
             this.textBox_kH5.Name = "textBox_kH5";
-            this.textBox_kH5.TextChanged += new System.EventHandler(this.textBox_kH5_TextChanged_1);
+            this.textBox_kH5.TextChanged += new System.EventHandler(this.textBox_kH5_TextChanged);
             // 
             // textBox_kH4
             // 
             this.textBox_kH4.ForeColor = System.Drawing.Color.DimGray;
             resources.ApplyResources(this.textBox_kH4, "textBox_kH4");
             this.textBox_kH4.Name = "textBox_kH4";
-            this.textBox_kH4.TextChanged += new System.EventHandler(this.textBox_kH4_TextChanged_1);
+            this.textBox_kH4.TextChanged += new System.EventHandler(this.textBox_kH4_TextChanged);
             // 
             // textBox_kH3
             // 
             this.textBox_kH3.ForeColor = System.Drawing.Color.DimGray;
             resources.ApplyResources(this.textBox_kH3, "textBox_kH3");
             this.textBox_kH3.Name = "textBox_kH3";
-            this.textBox_kH3.TextChanged += new System.EventHandler(this.textBox_kH3_TextChanged_1);
+            this.textBox_kH3.TextChanged += new System.EventHandler(this.textBox_kH3_TextChanged);
             // 
             // textBox_kH2
             // 
             this.textBox_kH2.ForeColor = System.Drawing.Color.DimGray;
             resources.ApplyResources(this.textBox_kH2, "textBox_kH2");
             this.textBox_kH2.Name = "textBox_kH2";
-            this.textBox_kH2.TextChanged += new System.EventHandler(this.textBox_kH2_TextChanged_1);
+            this.textBox_kH2.TextChanged += new System.EventHandler(this.textBox_kH2_TextChanged);
             // 
             // textBox_kH1
             // 
             this.textBox_kH1.ForeColor = System.Drawing.Color.DimGray;
             resources.ApplyResources(this.textBox_kH1, "textBox_kH1");
             this.textBox_kH1.Name = "textBox_kH1";
-            this.textBox_kH1.TextChanged += new System.EventHandler(this.textBox_kH1_TextChanged_1);
+            this.textBox_kH1.TextChanged += new System.EventHandler(this.textBox_kH1_TextChanged);
             // 
             // textBox_IP14
             // 
             this.textBox_IP14.ForeColor = System.Drawing.Color.DimGray;
             resources.ApplyResources(this.textBox_IP14, "textBox_IP14");
             this.textBox_IP14.Name = "textBox_IP14";
-            this.textBox_IP14.TextChanged += new System.EventHandler(this.textBox_IP14_TextChanged_1);
+            this.textBox_IP14.TextChanged += new System.EventHandler(this.textBox_IP14_TextChanged);
             // 
             // textBox_IP13
             // 
             this.textBox_IP13.ForeColor = System.Drawing.Color.DimGray;
             resources.ApplyResources(this.textBox_IP13, "textBox_IP13");
             this.textBox_IP13.Name = "textBox_IP13";
-            this.textBox_IP13.TextChanged += new System.EventHandler(this.textBox_IP13_TextChanged_1);
+            this.textBox_IP13.TextChanged += new System.EventHandler(this.textBox_IP13_TextChanged);
             // 
             // textBox_IP12
             // 
             this.textBox_IP12.ForeColor = System.Drawing.Color.DimGray;
             resources.ApplyResources(this.textBox_IP12, "textBox_IP12");
             this.textBox_IP12.Name = "textBox_IP12";
-            this.textBox_IP12.TextChanged += new System.EventHandler(this.textBox_IP12_TextChanged_1);
+            this.textBox_IP12.TextChanged += new System.EventHandler(this.textBox_IP12_TextChanged);
             // 
             // textBox_IP11
             // 
             this.textBox_IP11.ForeColor = System.Drawing.Color.DimGray;
             resources.ApplyResources(this.textBox_IP11, "textBox_IP11");
             this.textBox_IP11.Name = "textBox_IP11";
-            this.textBox_IP11.TextChanged += new System.EventHandler(this.textBox_IP11_TextChanged_1);
+            this.textBox_IP11.TextChanged += new System.EventHandler(this.textBox_IP11_TextChanged);
             // 
             // textBox_IP10
             // 
             this.textBox_IP10.ForeColor = System.Drawing.Color.DimGray;
             resources.ApplyResources(this.textBox_IP10, "textBox_IP10");
             this.textBox_IP10.Name = "textBox_IP10";
-            this.textBox_IP10.TextChanged += new System.EventHandler(this.textBox_IP10_TextChanged_1);
+            this.textBox_IP10.TextChanged += new System.EventHandler(this.textBox_IP10_TextChanged);
             // 
             // textBox_IP9
             // 
             this.textBox_IP9.ForeColor = System.Drawing.Color.DimGray;
             resources.ApplyResources(this.textBox_IP9, "textBox_IP9");
             this.textBox_IP9.Name = "textBox_IP9";
-            this.textBox_IP9.TextChanged += new System.EventHandler(this.textBox_IP9_TextChanged_1);
+            this.textBox_IP9.TextChanged += new System.EventHandler(this.textBox_IP9_TextChanged);
             // 
             // textBox_IP8
             // 
             this.textBox_IP8.ForeColor = System.Drawing.Color.DimGray;
             resources.ApplyResources(this.textBox_IP8, "textBox_IP8");
             this.textBox_IP8.Name = "textBox_IP8";
-            this.textBox_IP8.TextChanged += new System.EventHandler(this.textBox_IP8_TextChanged_1);
+            this.textBox_IP8.TextChanged += new System.EventHandler(this.textBox_IP8_TextChanged);
             // 
             // textBox_IP7
             // 
             this.textBox_IP7.ForeColor = System.Drawing.Color.DimGray;
             resources.ApplyResources(this.textBox_IP7, "textBox_IP7");
             this.textBox_IP7.Name = "textBox_IP7";
-            this.textBox_IP7.TextChanged += new System.EventHandler(this.textBox_IP7_TextChanged_1);
+            this.textBox_IP7.TextChanged += new System.EventHandler(this.textBox_IP7_TextChanged);
             // 
             // textBox_IP6
             // 
             this.textBox_IP6.ForeColor = System.Drawing.Color.DimGray;
             resources.ApplyResources(this.textBox_IP6, "textBox_IP6");
             this.textBox_IP6.Name = "textBox_IP6";
-            this.textBox_IP6.TextChanged += new System.EventHandler(this.textBox_IP6_TextChanged_1);
+            this.textBox_IP6.TextChanged += new System.EventHandler(this.textBox_IP6_TextChanged);
             // 
             // textBox_IP5
             // 
             this.textBox_IP5.ForeColor = System.Drawing.Color.DimGray;
             resources.ApplyResources(this.textBox_IP5, "textBox_IP5");
             this.textBox_IP5.Name = "textBox_IP5";
-            this.textBox_IP5.TextChanged += new System.EventHandler(this.textBox_IP5_TextChanged_1);
+            this.textBox_IP5.TextChanged += new System.EventHandler(this.textBox_IP5_TextChanged);
             // 
             // textBox_IP4
             // 
             this.textBox_IP4.ForeColor = System.Drawing.Color.DimGray;
             resources.ApplyResources(this.textBox_IP4, "textBox_IP4");
             this.textBox_IP4.Name = "textBox_IP4";
-            this.textBox_IP4.TextChanged += new System.EventHandler(this.textBox_IP4_TextChanged_1);
+            this.textBox_IP4.TextChanged += new System.EventHandler(this.textBox_IP4_TextChanged);
             // 
             // textBox_IP3
             // 
             this.textBox_IP3.ForeColor = System.Drawing.Color.DimGray;
             resources.ApplyResources(this.textBox_IP3, "textBox_IP3");
             this.textBox_IP3.Name = "textBox_IP3";
-            this.textBox_IP3.TextChanged += new System.EventHandler(this.textBox_IP3_TextChanged_1);
+            this.textBox_IP3.TextChanged += new System.EventHandler(this.textBox_IP3_TextChanged);
             // 
             // textBox_IP2
             // 
             this.textBox_IP2.ForeColor = System.Drawing.Color.DimGray;
             resources.ApplyResources(this.textBox_IP2, "textBox_IP2");
             this.textBox_IP2.Name = "textBox_IP2";
-            this.textBox_IP2.TextChanged += new System.EventHandler(this.textBox_IP2_TextChanged_1);
+            this.textBox_IP2.TextChanged += new System.EventHandler(this.textBox_IP2_TextChanged);
             // 
             // textBox_IP1
             // 
             this.textBox_IP1.ForeColor = System.Drawing.Color.DimGray;
             resources.ApplyResources(this.textBox_IP1, "textBox_IP1");
             this.textBox_IP1.Name = "textBox_IP1";
-            this.textBox_IP1.TextChanged += new System.EventHandler(this.textBox_IP1_TextChanged_1);
+            this.textBox_IP1.TextChanged += new System.EventHandler(this.textBox_IP1_TextChanged);
             // 
             // label_current_pesent
             // 
@@ -3061,7 +3061,7 @@ namespace WindowsApplication2
             resources.ApplyResources(this.button_formation_curve, "button_formation_curve");
             this.button_formation_curve.Name = "button_formation_curve";
             this.button_formation_curve.UseVisualStyleBackColor = false;
-            this.button_formation_curve.Click += new System.EventHandler(this.button_formation_curve_Click_1);
+            this.button_formation_curve.Click += new System.EventHandler(this.button_formation_curve_Click);
             // 
             // tabPage2_1
             // 
@@ -3281,7 +3281,7 @@ namespace WindowsApplication2
             resources.ApplyResources(this.button_read_system_param, "button_read_system_param");
             this.button_read_system_param.Name = "button_read_system_param";
             this.button_read_system_param.UseVisualStyleBackColor = false;
-            this.button_read_system_param.Click += new System.EventHandler(this.button_read_system_param_Click);
+            this.button_read_system_param.Click += new System.EventHandler(this.button_read_system_param_Click_1);
             // 
             // label_vesion
             // 
@@ -3477,6 +3477,7 @@ namespace WindowsApplication2
             resources.ApplyResources(this.button_protection_defaults, "button_protection_defaults");
             this.button_protection_defaults.Name = "button_protection_defaults";
             this.button_protection_defaults.UseVisualStyleBackColor = false;
+            this.button_protection_defaults.Click += new System.EventHandler(this.button_protection_defaults_Click);
             // 
             // button_DIM_defaults
             // 

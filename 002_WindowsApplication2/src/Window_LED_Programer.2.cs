@@ -521,7 +521,7 @@ namespace WindowsApplication2
 
                                 // This is called only after bytes 55-82 are in their text boxes. A
                                 // false result marks the import partial but keeps the values.
-                                if (check_SELTATEC_param(true) == false)
+                                if (check_GSBC_param(true) == false)
                                     u = 2;
 
 
