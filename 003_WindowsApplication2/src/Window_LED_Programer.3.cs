@@ -9,123 +9,15 @@ namespace WindowsApplication2
 	/// </summary>
 	public partial class Window_LED_Programer : System.Windows.Forms.Form
 	{
-		private CheckBox checkBox_Dim_line;
-		private CheckBox checkBox_Dim_timer;
-		private CheckBox checkBox_soft_start;
-		private ComboBox comboBox_soft_start_value;
-		private TextBox textBox_Max_P;
-		private TextBox textBox_Max_U;
-		private TextBox textBox_Max_I;
-		private ComboBox comboBox_resistance_gear;
-		private ComboBox comboBox_PWM_rate;
-		private ComboBox comboBox_DIM_gear;
-		private CheckBox checkBox_sense_direction;
-		private CheckBox checkBox_output_off_enable;
-		private ComboBox comboBox_on_value;
-		private ComboBox comboBox_off_value;
-		private CheckBox checkBox_circulate;
-		private ComboBox comboBox_gradual_change;
-		private ComboBox comboBox_initial_grade;
-		private ComboBox comboBox_retention_time;
-		private System.Windows.Forms.NumericUpDown numericUpDown_time_ctr_M2;
-		private System.Windows.Forms.NumericUpDown numericUpDown_time_ctr_H7;
-		private System.Windows.Forms.NumericUpDown numericUpDown_time_ctr_H6;
-		private System.Windows.Forms.NumericUpDown numericUpDown_time_ctr_H5;
-		private System.Windows.Forms.NumericUpDown numericUpDown_time_ctr_H4;
-		private System.Windows.Forms.NumericUpDown numericUpDown_time_ctr_H3;
-		private System.Windows.Forms.NumericUpDown numericUpDown_time_ctr_H2;
-		private System.Windows.Forms.NumericUpDown numericUpDown_time_ctr_M1;
-		private System.Windows.Forms.NumericUpDown numericUpDown_time_ctr_H1;
-		private System.Windows.Forms.NumericUpDown numericUpDown_time_ctr_P1;
-		private System.Windows.Forms.NumericUpDown numericUpDown_time_ctr_M7;
-		private System.Windows.Forms.NumericUpDown numericUpDown_time_ctr_M6;
-		private System.Windows.Forms.NumericUpDown numericUpDown_time_ctr_M5;
-		private System.Windows.Forms.NumericUpDown numericUpDown_time_ctr_M4;
-		private System.Windows.Forms.NumericUpDown numericUpDown_time_ctr_M3;
-		private CheckBox checkBox_time_ctr1;
-		private CheckBox checkBox_time_ctr7;
-		private CheckBox checkBox_time_ctr6;
-		private CheckBox checkBox_time_ctr5;
-		private CheckBox checkBox_time_ctr4;
-		private CheckBox checkBox_time_ctr3;
-		private CheckBox checkBox_time_ctr2;
-		private System.Windows.Forms.NumericUpDown numericUpDown_time_ctr_P7;
-		private System.Windows.Forms.NumericUpDown numericUpDown_time_ctr_P6;
-		private System.Windows.Forms.NumericUpDown numericUpDown_time_ctr_P5;
-		private System.Windows.Forms.NumericUpDown numericUpDown_time_ctr_P4;
-		private System.Windows.Forms.NumericUpDown numericUpDown_time_ctr_P3;
-		private System.Windows.Forms.NumericUpDown numericUpDown_time_ctr_P2;
-		private SaveFileDialog saveFileDialog1;
-		private TextBox textBox_on_value;
-		private TextBox textBox_off_value;
-		private TextBox textBox_min_value;
-		private System.Windows.Forms.NumericUpDown numericUpDown_time_ctr_S0;
-		private CheckBox checkBox_time_ctr0;
-		private System.Windows.Forms.NumericUpDown numericUpDown_time_ctr_P0;
-		private CheckBox checkBox_enable_compensate;
-		private TextBox textBox_kH14;
-		private TextBox textBox_kH13;
-		private TextBox textBox_kH12;
-		private TextBox textBox_kH11;
-		private TextBox textBox_kH10;
-		private TextBox textBox_kH9;
-		private TextBox textBox_kH8;
-		private TextBox textBox_kH7;
-		private TextBox textBox_kH6;
-		private TextBox textBox_kH5;
-		private TextBox textBox_kH4;
-		private TextBox textBox_kH3;
-		private TextBox textBox_kH2;
-		private TextBox textBox_kH1;
-		private TextBox textBox_IP14;
-		private TextBox textBox_IP13;
-		private TextBox textBox_IP12;
-		private TextBox textBox_IP11;
-		private TextBox textBox_IP10;
-		private TextBox textBox_IP9;
-		private TextBox textBox_IP8;
-		private TextBox textBox_IP7;
-		private TextBox textBox_IP6;
-		private TextBox textBox_IP5;
-		private TextBox textBox_IP4;
-		private TextBox textBox_IP3;
-		private TextBox textBox_IP2;
-		private TextBox textBox_IP1;
-		private CheckBox checkBox_Enable_Adaptive_duration;
-		private NumericUpDown numericUpDown_defualt_H;
-		private NumericUpDown numericUpDown_Reference_days;
-		private TextBox textBox_protect_output2;
-		private TextBox textBox_protect_V;
-		private TextBox textBox_protect_output1;
-		private TextBox textBox_off_output;
-		private TextBox textBox_du;
-		private CheckBox checkBox_enable_protection;
-		private TextBox textBox_file;
-		private CheckBox checkBox_compatible_signal_dimming;
-		private CheckBox checkBox_enable_up;
-		/// <summary>
-		/// ed_I caps the output current, and ed_U sets the range for the protection voltage.
-		/// </summary>
-		public float ed_I;
-		public float ed_U;
-		public float sj_I;
-		public float sj_U;
-		public float sj_P;
-		public byte flag_save_ok;
-		public string str_file_default_param;
 		
 		#region 参数保存
 		/// <summary>
 		/// This is written to the file as its third byte.
 		/// </summary>
-		public byte flag_language;//0=english 1=chinese
-		public string str_buf;
 		
 		/// <summary>
 		/// Only the low byte of this value is written to the file, so 300 would be stored as 44.
 		/// </summary>
-		public ushort selected_series;
-		public ushort selected_model;
 		/// <summary>
 		/// 参数保存
 		/// </summary>
