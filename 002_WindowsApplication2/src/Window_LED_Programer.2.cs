@@ -198,7 +198,7 @@ namespace WindowsApplication2
                                 val_Umin_int = (ushort)((r_buf[10] << 8) & 0xff00 | (r_buf[11] & 0xff));
                                 val_Isht_int = (ushort)((r_buf[12] << 8) & 0xff00 | (r_buf[13] & 0xff));
 
-                                val_Iset = val_Iset_int / 1000.0f;
+                                val_Iset = val_Iset_int;
                                 val_Umin = val_Umin_int;
                                 val_Isht = val_Isht_int;
 

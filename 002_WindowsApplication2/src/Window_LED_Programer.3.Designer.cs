@@ -46,7 +46,7 @@ namespace WindowsApplication2
 			try
 			{
 				maxCurrent = Convert.ToSingle(textBox_Max_I.Text);
-				maxCurrentMilli = (ushort)(maxCurrent * 1000f);
+				maxCurrentMilli = (ushort)maxCurrent;
 				maxVoltage = Convert.ToSingle(textBox_Max_U.Text);
 				maxVoltageValue = (ushort)maxVoltage;
 				maxPower = Convert.ToSingle(textBox_Max_P.Text);

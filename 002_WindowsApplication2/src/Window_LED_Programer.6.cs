@@ -13,6 +13,7 @@ namespace WindowsApplication2
 		public void change_model_follow_series()
 		{
 			comboBox_model.Items.Clear();
+			selected_series = (ushort)comboBox_series.SelectedIndex;
 			if (model_count[comboBox_series.SelectedIndex] > 0)
 			{
 				for (ushort modelIndex = 0; modelIndex < model_count[comboBox_series.SelectedIndex]; modelIndex += 1)
@@ -93,10 +94,10 @@ namespace WindowsApplication2
 					Convert.ToString(ed_P),
 					"W"
 				});
-				textBox_Max100_I.Text = Convert.ToString(max_I_buf[selected_series % 3, selected_model % 300]);
-				textBox_Set100_I.Text = Convert.ToString(def_I_buf[selected_series % 3, selected_model % 300]);
-				textBox_min_value.Text = Convert.ToString(min_I_buf[selected_series % 3, selected_model % 300]);
-				if (off_or_no[selected_series % 3, selected_model % 300] == 0)
+				textBox_Max100_I.Text = Convert.ToString(max_I_buf[selected_series % 10, selected_model % 300]);
+				textBox_Set100_I.Text = Convert.ToString(def_I_buf[selected_series % 10, selected_model % 300]);
+				textBox_min_value.Text = Convert.ToString(min_I_buf[selected_series % 10, selected_model % 300]);
+				if (off_or_no[selected_series % 10, selected_model % 300] == 0)
 				{
 					checkBox_output_off_enable.Checked = false;
 					panel_on_off.Enabled = false;
@@ -111,7 +112,7 @@ namespace WindowsApplication2
 						panel_on_off.Enabled = true;
 					}
 				}
-				if (bc_or_no[selected_series % 3, selected_model % 300] == 0)
+				if (bc_or_no[selected_series % 10, selected_model % 300] == 0)
 				{
 					checkBox_enable_xx_compensate.Checked = false;
 				}
@@ -119,7 +120,7 @@ namespace WindowsApplication2
 				{
 					checkBox_enable_xx_compensate.Checked = true;
 				}
-				if (dvcc_or_no[selected_series % 3, selected_model % 300] == 0)
+				if (dvcc_or_no[selected_series % 10, selected_model % 300] == 0)
 				{
 					checkBox_enable_DVCC.Checked = false;
 				}
@@ -127,9 +128,9 @@ namespace WindowsApplication2
 				{
 					checkBox_enable_DVCC.Checked = true;
 				}
-				textBox_off_value.Text = Convert.ToString(off_I_buf[selected_series % 3, selected_model % 300]);
-				textBox_on_value.Text = Convert.ToString(on_I_buf[selected_series % 3, selected_model % 300]);
-				textBox_OTP.Text = Convert.ToString(otp_buf[selected_series % 3, selected_model % 300]);
+				textBox_off_value.Text = Convert.ToString(off_I_buf[selected_series % 10, selected_model % 300]);
+				textBox_on_value.Text = Convert.ToString(on_I_buf[selected_series % 10, selected_model % 300]);
+				textBox_OTP.Text = Convert.ToString(otp_buf[selected_series % 10, selected_model % 300]);
 			}
 			catch (Exception ex)
 			{

@@ -703,15 +703,15 @@ namespace WindowsApplication2 {
 
 			//输出配置
 			//设置恒流点 正照明恒流点*100
-			textBox_Max100_I.Text=System.Convert.ToString(max_I_buf[selected_series%3,selected_model%300]);
-			textBox_Set100_I.Text=System.Convert.ToString(def_I_buf[selected_series%3,selected_model%300]);
+			textBox_Max100_I.Text=System.Convert.ToString(max_I_buf[selected_series%10,selected_model%300]);
+			textBox_Set100_I.Text=System.Convert.ToString(def_I_buf[selected_series%10,selected_model%300]);
 			//最小输出电流
-			textBox_min_value.Text=System.Convert.ToString(min_I_buf[selected_series%3,selected_model%300]);
+			textBox_min_value.Text=System.Convert.ToString(min_I_buf[selected_series%10,selected_model%300]);
 			//关断电流
-			textBox_off_value.Text=System.Convert.ToString(off_I_buf[selected_series%3,selected_model%300]);
-			textBox_on_value.Text=System.Convert.ToString(on_I_buf[selected_series%3,selected_model%300]);
+			textBox_off_value.Text=System.Convert.ToString(off_I_buf[selected_series%10,selected_model%300]);
+			textBox_on_value.Text=System.Convert.ToString(on_I_buf[selected_series%10,selected_model%300]);
 			//OTP报警温度
-			textBox_OTP.Text=System.Convert.ToString(otp_buf[selected_series%3,selected_model%300]);
+			textBox_OTP.Text=System.Convert.ToString(otp_buf[selected_series%10,selected_model%300]);
 
 			// Index 0 is 0--10V, which the frame encodes as 0x01 in byte 74.
 			comboBox_dimming_vol.SelectedIndex=0;	//设置默认调光参数
@@ -719,7 +719,7 @@ namespace WindowsApplication2 {
 			checkBox_enable_opposite.Checked=false;
             numericUpDown1_adaptRefDay.Value = (decimal)7;
 
-			if(off_or_no[selected_series%3,selected_model%300]==0)
+			if(off_or_no[selected_series%10,selected_model%300]==0)
 			{
 				checkBox_output_off_enable.Checked=false;
 			}
@@ -728,7 +728,7 @@ namespace WindowsApplication2 {
 				checkBox_output_off_enable.Checked=true;
 			}
 
-			if(bc_or_no[selected_series%3,selected_model%300]==0)
+			if(bc_or_no[selected_series%10,selected_model%300]==0)
 			{
 				checkBox_enable_xx_compensate.Checked=false;
 			}
@@ -736,7 +736,7 @@ namespace WindowsApplication2 {
 			{
 				checkBox_enable_xx_compensate.Checked=true;
 			}
-			if(dvcc_or_no[selected_series%3,selected_model%300]==0)
+			if(dvcc_or_no[selected_series%10,selected_model%300]==0)
 			{
 				checkBox_enable_DVCC.Checked=false;
 			}

@@ -574,10 +574,10 @@ namespace WindowsApplication2
 			catch (Exception ex1)
 			{
 				Exception exception1 = ex1;
-				this.textBox_Max100_I.Text = (Convert.ToString(this.max_I_buf[((int)Math.Round((double)this.selected_series % 3)), ((int)Math.Round((double)this.selected_model % 300))]));
-				this.textBox_Set100_I.Text = (Convert.ToString(this.def_I_buf[((int)Math.Round((double)this.selected_series % 3)), ((int)Math.Round((double)this.selected_model % 300))]));
-				this.I_max = ((float)this.max_I_buf[((int)Math.Round((double)this.selected_series % 3)), ((int)Math.Round((double)this.selected_model % 300))]);
-				this.I_set = ((float)this.def_I_buf[((int)Math.Round((double)this.selected_series % 3)), ((int)Math.Round((double)this.selected_model % 300))]);
+				this.textBox_Max100_I.Text = (Convert.ToString(this.max_I_buf[((int)Math.Round((double)this.selected_series % 10)), ((int)Math.Round((double)this.selected_model % 300))]));
+				this.textBox_Set100_I.Text = (Convert.ToString(this.def_I_buf[((int)Math.Round((double)this.selected_series % 10)), ((int)Math.Round((double)this.selected_model % 300))]));
+				this.I_max = ((float)this.max_I_buf[((int)Math.Round((double)this.selected_series % 10)), ((int)Math.Round((double)this.selected_model % 300))]);
+				this.I_set = ((float)this.def_I_buf[((int)Math.Round((double)this.selected_series % 10)), ((int)Math.Round((double)this.selected_model % 300))]);
 				MessageBox.Show(exception1.Message);
 			}
 			this.tabPage1.Refresh();
@@ -852,7 +852,7 @@ namespace WindowsApplication2
 			// unchecking always disables them.
 			if ((this.checkBox_update_cut_off_settings.Checked == true))
 			{
-				if ((this.off_or_no[((int)Math.Round((double)this.selected_series % 3)), ((int)Math.Round((double)this.selected_model % 300))] != 0))
+				if ((this.off_or_no[((int)Math.Round((double)this.selected_series % 10)), ((int)Math.Round((double)this.selected_model % 300))] != 0))
 				{
 					this.panel_on_off.Enabled = true;
 				}

@@ -80,11 +80,11 @@ namespace WindowsApplication2
 			{				
 				// Falls back to the selected model's rated and default current. The modulo keeps
 				// both indices inside the table bounds for any selection value.
-				textBox_Max100_I.Text = Convert.ToString(max_I_buf[selected_series%3,selected_model%300]);
-				textBox_Set100_I.Text = Convert.ToString(def_I_buf[selected_series%3,selected_model%300]);
+				textBox_Max100_I.Text = Convert.ToString(max_I_buf[selected_series%10,selected_model%300]);
+				textBox_Set100_I.Text = Convert.ToString(def_I_buf[selected_series%10,selected_model%300]);
 
-				ed_I =max_I_buf[selected_series%3,selected_model%300];
-				sj_I =def_I_buf[selected_series%3,selected_model%300];
+				ed_I =max_I_buf[selected_series%10,selected_model%300];
+				sj_I =def_I_buf[selected_series%10,selected_model%300];
 
 				MessageBox.Show(ex.Message);
 			}
