@@ -1,0 +1,157 @@
+// Test helpers: the programmer-box stand-in behind socat at /dev/ttyUSB0, and MainForm driven through its own
+// private handlers, with message boxes read and answered from a timer.
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace IrProgrammer.Tests
+{
+    public class DeviceFixture : IDisposable
+    {
+        readonly Process socat;
+
+        public DeviceFixture()
+        {
+            string root = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(root, "stubs", "IrProgrammerDevice")))
+                root = Path.GetDirectoryName(root.TrimEnd('/'));
+            string exe = Path.Combine(root, "stubs/IrProgrammerDevice/bin/Debug/net48/IrProgrammerDevice.exe");
+            ProcessStartInfo start = new ProcessStartInfo("socat", "pty,raw,echo=0,link=/dev/ttyUSB0 EXEC:\"mono " + exe + "\"");
+            start.UseShellExecute = false;
+            socat = Process.Start(start);
+            for (int i = 0; i < 100 && !File.Exists("/dev/ttyUSB0"); i++)
+                Thread.Sleep(100);
+            // The stand-in must be up before the port scan's probe, which waits only 100 ms for the answer.
+            Thread.Sleep(1500);
+        }
+
+        public void Dispose()
+        {
+            // SIGTERM lets socat remove the link and end the stand-in.
+            Process.Start("kill", socat.Id.ToString()).WaitForExit();
+            if (!socat.WaitForExit(5000))
+                socat.Kill();
+        }
+    }
+
+    [CollectionDefinition("device")]
+    public class DeviceCollection : ICollectionFixture<DeviceFixture>
+    {
+    }
+
+    static class Ui
+    {
+        // Texts of the message boxes shown since the form was opened; Answer is what the next ones return.
+        public static readonly List<string> Messages = new List<string>();
+        public static DialogResult Answer;
+        public static Action<Form> OnDialog;
+        static System.Windows.Forms.Timer closer;
+        static Form main;
+
+        public static MainForm Open(bool english = false)
+        {
+            object settings = Settings();
+            settings.GetType().GetProperty("Language_en_checked").SetValue(settings, english);
+            settings.GetType().GetProperty("Language_cn_checked").SetValue(settings, !english);
+            Messages.Clear();
+            Answer = DialogResult.OK;
+            OnDialog = null;
+            closer = new System.Windows.Forms.Timer();
+            closer.Interval = 100;
+            closer.Tick += CloseDialogs;
+            closer.Start();
+            MainForm form = new MainForm();
+            main = form;
+            form.Show();
+            Assert.True(Until(() => Get<bool>(form, "COM_Connected")));
+            return form;
+        }
+
+        public static void Close(Form form)
+        {
+            form.Close();
+            form.Dispose();
+            closer.Dispose();
+        }
+
+        public static object Settings()
+        {
+            Type type = typeof(MainForm).Assembly.GetType("IrProgrammer.Properties.Settings");
+            return type.GetProperty("Default").GetValue(null);
+        }
+
+        static void CloseDialogs(object sender, EventArgs e)
+        {
+            for (int i = 0; i < Application.OpenForms.Count; i++)
+            {
+                Form open = Application.OpenForms[i];
+                FieldInfo text = open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                if (text != null)
+                {
+                    Messages.Add((string)text.GetValue(open));
+                    open.DialogResult = Answer;
+                    return;
+                }
+                if (open != main && OnDialog != null && open.Modal)
+                {
+                    OnDialog(open);
+                    return;
+                }
+            }
+        }
+
+        public static bool Until(Func<bool> done, int milliseconds = 8000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            return done();
+        }
+
+        public static T Get<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        public static string Text(object o, string name)
+        {
+            return Get<Control>(o, name).Text;
+        }
+
+        public static void Check(object o, string name, bool value)
+        {
+            Get<CheckBox>(o, name).Checked = value;
+        }
+
+        public static decimal Value(object o, string name)
+        {
+            return Get<NumericUpDown>(o, name).Value;
+        }
+
+        public static void SetValue(object o, string name, decimal value)
+        {
+            Get<NumericUpDown>(o, name).Value = value;
+        }
+
+        public static void Select(object o, string name, int index)
+        {
+            Get<ComboBox>(o, name).SelectedIndex = index;
+        }
+
+        // Calls a private handler as its control would, with an empty EventArgs.
+        public static void Call(object o, string name)
+        {
+            o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { o, EventArgs.Empty });
+        }
+    }
+}
