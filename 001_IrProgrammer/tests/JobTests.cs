@@ -434,5 +434,32 @@ namespace IrProgrammer.Tests
                 Close(form);
             }
         }
+
+        [Fact]
+        public void ReceiveRecordsOnlyWholeFramesWithTheirChecksum()
+        {
+            MainForm form = Open();
+            try
+            {
+                object port = Get<object>(form, "com");
+                System.Collections.Generic.List<byte> buffer = Get<System.Collections.Generic.List<byte>>(port, "buffer");
+                byte[,] rx = Get<byte[,]>(form, "comRxTable");
+                Action<byte[]> receive = bytes =>
+                {
+                    lock (buffer) buffer.AddRange(bytes);
+                    form.GetType().GetMethod("com_DataReceived", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { port, null });
+                };
+                // Reply for code 50 (Io) with data 01 02: wrong checksum, a byte without bit 7, then whole.
+                receive(new byte[] { 0x02, 0x87, 0xC8, 0xB2, 0x81, 0x82, 0xB5, 0xC7, 0x0D });
+                receive(new byte[] { 0x02, 0x87, 0xC8, 0xB2, 0x01, 0x82, 0xB5, 0xC6, 0x0D });
+                Assert.Equal(0, rx[0, 0]);
+                receive(new byte[] { 0x02, 0x87, 0xC8, 0xB2, 0x81, 0x82, 0xB5, 0xC6, 0x0D });
+                Assert.Equal(new byte[] { 1, 1, 2 }, new[] { rx[0, 0], rx[0, 1], rx[0, 2] });
+            }
+            finally
+            {
+                Close(form);
+            }
+        }
     }
 }
