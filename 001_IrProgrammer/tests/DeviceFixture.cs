@@ -28,8 +28,16 @@ namespace IrProgrammer.Tests
             socat = Process.Start(start);
             for (int i = 0; i < 100 && !File.Exists("/dev/ttyUSB0"); i++)
                 Thread.Sleep(100);
-            // The stand-in must be up before the port scan's probe, which waits only 100 ms for the answer.
-            Thread.Sleep(1500);
+            // The port scan waits only 100 ms for the answer to its probe, so the stand-in must be up first: probe it
+            // once through the program's own serial port (the type that shadows System.dll's), waiting for the answer.
+            Type type = typeof(MainForm).Assembly.GetType("System.IO.Ports.SerialPort");
+            object port = Activator.CreateInstance(type);
+            type.GetProperty("PortName").SetValue(port, "/dev/ttyUSB0");
+            type.GetProperty("ReadTimeout").SetValue(port, 30000);
+            type.GetMethod("Open").Invoke(port, null);
+            type.GetMethod("Write").Invoke(port, new object[] { new byte[] { 0x15 }, 0, 1 });
+            type.GetMethod("ReadByte").Invoke(port, null);
+            type.GetMethod("Close").Invoke(port, null);
         }
 
         public void Dispose()
