@@ -370,7 +370,7 @@ namespace IrProgrammer
                 num_Io.Value = num_Ir.Value;
                 if (IrProgrammer.Properties.Settings.Default.Language_en_checked)
                 {
-                    MessageBox.Show("I_rated shold not lower than I_rated. \n");
+                    MessageBox.Show("I_rated shold not lower than I_out. \n");
                 }
                 else
                 {
