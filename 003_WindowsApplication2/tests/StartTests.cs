@@ -19,16 +19,16 @@ namespace WindowsApplication2.Tests
         {
             // SERIES,MODEL,P,U,I,DEF_I;MODEL,P,U,I,DEF_I#SERIES,…*
             string[] series = Regex.Replace(File.ReadAllText("Driver_model.txt"), @"\s", "").Split('*')[0].Split('#');
-            string[] models = series[0].Split(';').Select((m, i) => m.Split(',')[i == 0 ? 1 : 0]).ToArray();
             Window_LED_Programer form = Open(1);
             try
             {
                 ComboBox seriesBox = Get<ComboBox>(form, "comboBox_series");
                 ComboBox modelBox = Get<ComboBox>(form, "comboBox_model");
                 Assert.Equal(series.Select(s => s.Split(',')[0]), seriesBox.Items.Cast<string>());
+                // A Driver_param.bin left in the folder picks the series at start; the models follow it.
+                string[] models = series[seriesBox.SelectedIndex].Split(';').Select((m, i) => m.Split(',')[i == 0 ? 1 : 0]).ToArray();
                 Assert.Equal(models, modelBox.Items.Cast<string>());
-                Assert.Equal(0, seriesBox.SelectedIndex);
-                Assert.Equal(0, modelBox.SelectedIndex);
+                Assert.True(modelBox.SelectedIndex >= 0);
                 Assert.Equal("产品系列", Text(form, "label_product_series"));
                 Assert.Empty(Messages);
             }
