@@ -130,6 +130,7 @@ namespace WindowsApplication2
 			// The file is opened only after every check above has passed, so a rejected entry
 			// leaves any existing file untouched. FileMode.Create empties an existing file, so a
 			// failure while writing leaves it holding only the bytes written so far.
+			if (str_buf == null) return false; // no Driver_model.txt: no default parameter file
 			FileStream fx = new FileStream (str_buf, System.IO.FileMode.Create);
 			BinaryWriter m = new BinaryWriter (fx);
 			try {
