@@ -66,6 +66,7 @@ namespace WindowsApplication2.Tests
         {
             form = Open();
             Select(form, "comboBox_series", 1);
+            Assert.Equal(Convert.ToString(Get<byte[,]>(form, "otp_buf")[1, 0]), Text(form, "textBox_OTP"));
             Select(form, "comboBox_model", 1);
             Assert.Equal(Get<ushort[]>(form, "model_count")[1], Get<ComboBox>(form, "comboBox_model").Items.Count);
             Assert.Equal(Get<string[,]>(form, "model_buf")[1, 1], Text(form, "comboBox_model"));
@@ -77,6 +78,25 @@ namespace WindowsApplication2.Tests
             Assert.Equal(Convert.ToString(Get<byte[,]>(form, "min_I_buf")[1, 1]), Text(form, "textBox_min_value"));
             Assert.Equal(Get<byte[,]>(form, "off_or_no")[1, 1] != 0, Checked(form, "checkBox_output_off_enable"));
             Assert.NotNull(Get<PictureBox>(form, "pictureBox_dim_curve").Image);
+        }
+
+        [Fact]
+        public void AFourthSeriesShowsItsOwnValues()
+        {
+            string shipped = File.ReadAllText("Driver_model.txt");
+            try
+            {
+                File.WriteAllText("Driver_model.txt", shipped.TrimEnd().TrimEnd('*') + "#\nLDD,\nLDD20-350,20,60,450,350,20,8,1,1,1,6,9,100,30*\n");
+                form = Open();
+                Select(form, "comboBox_series", 3);
+                Assert.Equal("100", Text(form, "textBox_OTP"));
+                Assert.Equal("450", Text(form, "textBox_Max100_I"));
+                Assert.Equal("6", Text(form, "textBox_off_value"));
+            }
+            finally
+            {
+                File.WriteAllText("Driver_model.txt", shipped);
+            }
         }
 
         [Fact]
