@@ -188,6 +188,7 @@ namespace WindowsApplication2
                     {
                         this.checkBox_Dim_line.Checked = true;
                         this.checkBox_Dim_timer.Checked = false;
+                        this.checkBox_output_off_enable.Checked = true; // mode 13 needs output-off, read from byte 12 below
                         this.checkBox_compatible_signal_dimming.Checked = true;
                     }
                     else

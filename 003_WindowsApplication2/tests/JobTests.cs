@@ -154,7 +154,7 @@ namespace WindowsApplication2.Tests
             string text = "";
             foreach (string name in new[] { "comboBox_series", "comboBox_model", "textBox_Max_I", "comboBox_soft_start_value", "comboBox_DIM_gear", "textBox_min_value", "textBox_off_value", "textBox_on_value", "comboBox_gradual_change" })
                 text += name + "=" + Text(form, name) + " ";
-            foreach (string name in new[] { "checkBox_Dim_line", "checkBox_Dim_timer", "checkBox_soft_start", "checkBox_sense_direction", "checkBox_enable_up", "checkBox_output_off_enable", "checkBox_circulate", "checkBox_Enable_Adaptive_duration", "checkBox_enable_compensate", "checkBox_time_ctr0", "checkBox_time_ctr1", "checkBox_time_ctr2", "checkBox_time_ctr3", "checkBox_time_ctr4" })
+            foreach (string name in new[] { "checkBox_Dim_line", "checkBox_Dim_timer", "checkBox_soft_start", "checkBox_sense_direction", "checkBox_enable_up", "checkBox_output_off_enable", "checkBox_circulate", "checkBox_compatible_signal_dimming", "checkBox_Enable_Adaptive_duration", "checkBox_enable_compensate", "checkBox_time_ctr0", "checkBox_time_ctr1", "checkBox_time_ctr2", "checkBox_time_ctr3", "checkBox_time_ctr4" })
                 text += name + "=" + Checked(form, name) + " ";
             foreach (string name in new[] { "H1", "M1", "P1", "H2", "M2", "P2", "H3", "M3", "P3", "S0", "P0" })
                 text += name + "=" + Value(form, "numericUpDown_time_ctr_" + name) + " ";
@@ -178,12 +178,27 @@ namespace WindowsApplication2.Tests
                 FillForm(form);
                 string written = Fields(form);
                 Call(form, "button_configure_param_Click");
-                Assert.True(Shown("Succeed"));
+                Assert.True(Shown("Succeed"), string.Join("|", Messages));
                 AllDefaults(form);
                 Assert.NotEqual(written, Fields(form));
                 Messages.Clear();
                 Call(form, "button_read_driver_Click");
-                Assert.True(Shown("Succeed"));
+                Assert.True(Shown("Succeed"), string.Join("|", Messages));
+                Assert.True(Until(() => form.flag_send == 0));
+                Assert.Equal(written, Fields(form));
+
+                // Compatible signal dimming needs output-off, which the read shows after the mode.
+                Check(form, "checkBox_compatible_signal_dimming", true);
+                SetValue(form, "numericUpDown_time_ctr_S0", 0);
+                SetValue(form, "numericUpDown_time_ctr_P0", 0);
+                written = Fields(form);
+                Messages.Clear();
+                Call(form, "button_configure_param_Click");
+                Assert.True(Shown("Succeed"), string.Join("|", Messages));
+                AllDefaults(form);
+                Messages.Clear();
+                Call(form, "button_read_driver_Click");
+                Assert.True(Shown("Succeed"), string.Join("|", Messages));
                 Assert.True(Until(() => form.flag_send == 0));
                 Assert.Equal(written, Fields(form));
             }
@@ -225,7 +240,7 @@ namespace WindowsApplication2.Tests
                 SetValue(form, "numericUpDown_time_ctr_M1", 0);
                 SetText(form, "textBox_Max_I", Convert.ToString((int)(form.ed_I / 2)));
                 Call(form, "button_configure_param_Click");
-                Assert.True(Shown("Succeed"));
+                Assert.True(Shown("Succeed"), string.Join("|", Messages));
                 Assert.DoesNotContain("The param of timing DIM is wrong", Messages);
             }
             finally

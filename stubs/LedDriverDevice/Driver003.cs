@@ -27,6 +27,8 @@ namespace LedDriverDevice
             if (sum != request[4 + len])
                 return new byte[0];
             byte[] data = request.GetRange(4, len).ToArray();
+            // Like the driver, answer a moment later: the program sets its receive state only after writing.
+            System.Threading.Thread.Sleep(30);
             switch (request[2])
             {
                 case 0xA2:
