@@ -201,6 +201,20 @@ namespace WindowsApplication2.Tests
                 Assert.True(Shown("Succeed"), string.Join("|", Messages));
                 Assert.True(Until(() => form.flag_send == 0));
                 Assert.Equal(written, Fields(form));
+
+                // Adaptive duration shows its reference days and the start length the configure worked out.
+                Check(form, "checkBox_Enable_Adaptive_duration", true);
+                SetValue(form, "numericUpDown_Reference_days", 9);
+                Messages.Clear();
+                Call(form, "button_configure_param_Click");
+                Assert.True(Shown("Succeed"), string.Join("|", Messages));
+                written = Fields(form) + Value(form, "numericUpDown_Reference_days") + " " + Value(form, "numericUpDown_defualt_H");
+                AllDefaults(form);
+                Messages.Clear();
+                Call(form, "button_read_driver_Click");
+                Assert.True(Shown("Succeed"), string.Join("|", Messages));
+                Assert.True(Until(() => form.flag_send == 0));
+                Assert.Equal(written, Fields(form) + Value(form, "numericUpDown_Reference_days") + " " + Value(form, "numericUpDown_defualt_H"));
             }
             finally
             {
@@ -282,6 +296,15 @@ namespace WindowsApplication2.Tests
                 FillForm(form);
                 SetText(form, "textBox_du", "80");
                 SetValue(form, "numericUpDown_Reference_days", 9);
+                SetValue(form, "numericUpDown_defualt_H", 15);
+                Select(form, "comboBox_PWM_rate", 3);
+                Select(form, "comboBox_resistance_gear", 2);
+                Select(form, "comboBox_initial_grade", 4);
+                Select(form, "comboBox_retention_time", 5);
+                Check(form, "checkBox_enable_protection", true);
+                SetText(form, "textBox_off_output", "110");
+                SetText(form, "textBox_protect_output1", "20");
+                SetText(form, "textBox_protect_output2", "30");
                 string saved = Fields(form);
                 Get<SaveFileDialog>(form, "saveFileDialog1").FileName = file;
                 Call(form, "saveFileDialog1_FileOk", new CancelEventArgs());
@@ -291,8 +314,8 @@ namespace WindowsApplication2.Tests
                 Call(form, "openFileDialog1_FileOk", new CancelEventArgs());
                 Assert.True(Shown("Import success"));
                 Assert.Equal(saved, Fields(form));
-                Assert.Equal("80", Text(form, "textBox_du"));
-                Assert.Equal(9, Value(form, "numericUpDown_Reference_days"));
+                Assert.Equal("80 110 20 30 True", Text(form, "textBox_du") + " " + Text(form, "textBox_off_output") + " " + Text(form, "textBox_protect_output1") + " " + Text(form, "textBox_protect_output2") + " " + Checked(form, "checkBox_enable_protection"));
+                Assert.Equal("9 15 3 2 4 5", Value(form, "numericUpDown_Reference_days") + " " + Value(form, "numericUpDown_defualt_H") + " " + Index(form, "comboBox_PWM_rate") + " " + Index(form, "comboBox_resistance_gear") + " " + Index(form, "comboBox_initial_grade") + " " + Index(form, "comboBox_retention_time"));
 
                 byte[] bytes = File.ReadAllBytes(file);
                 bytes[90]++;
