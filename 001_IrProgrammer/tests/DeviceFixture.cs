@@ -2,32 +2,19 @@
 // private handlers, with message boxes read and answered from a timer.
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
-using System.IO;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static FormDriver;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace IrProgrammer.Tests
 {
-    public class DeviceFixture : IDisposable
+    public class DeviceFixture : DeviceLink
     {
-        readonly Process socat;
-
-        public DeviceFixture()
+        public DeviceFixture() : base("IrProgrammerDevice", "/dev/ttyUSB0")
         {
-            string root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(root, "stubs", "IrProgrammerDevice")))
-                root = Path.GetDirectoryName(root.TrimEnd('/'));
-            string exe = Path.Combine(root, "stubs/IrProgrammerDevice/bin/Debug/net48/IrProgrammerDevice.exe");
-            ProcessStartInfo start = new ProcessStartInfo("socat", "pty,raw,echo=0,link=/dev/ttyUSB0 EXEC:\"mono " + exe + "\"");
-            start.UseShellExecute = false;
-            socat = Process.Start(start);
-            for (int i = 0; i < 100 && !File.Exists("/dev/ttyUSB0"); i++)
-                Thread.Sleep(100);
             // The port scan waits only 100 ms for the answer to its probe, so the stand-in must be up first: probe it
             // once through the program's own serial port (the type that shadows System.dll's), waiting for the answer.
             Type type = typeof(MainForm).Assembly.GetType("System.IO.Ports.SerialPort");
@@ -38,14 +25,6 @@ namespace IrProgrammer.Tests
             type.GetMethod("Write").Invoke(port, new object[] { new byte[] { 0x15 }, 0, 1 });
             type.GetMethod("ReadByte").Invoke(port, null);
             type.GetMethod("Close").Invoke(port, null);
-        }
-
-        public void Dispose()
-        {
-            // SIGTERM lets socat remove the link and end the stand-in.
-            Process.Start("kill", socat.Id.ToString()).WaitForExit();
-            if (!socat.WaitForExit(5000))
-                socat.Kill();
         }
     }
 
@@ -113,53 +92,6 @@ namespace IrProgrammer.Tests
                     return;
                 }
             }
-        }
-
-        public static bool Until(Func<bool> done, int milliseconds = 8000)
-        {
-            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
-            while (!done() && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-            return done();
-        }
-
-        public static T Get<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
-        public static string Text(object o, string name)
-        {
-            return Get<Control>(o, name).Text;
-        }
-
-        public static void Check(object o, string name, bool value)
-        {
-            Get<CheckBox>(o, name).Checked = value;
-        }
-
-        public static decimal Value(object o, string name)
-        {
-            return Get<NumericUpDown>(o, name).Value;
-        }
-
-        public static void SetValue(object o, string name, decimal value)
-        {
-            Get<NumericUpDown>(o, name).Value = value;
-        }
-
-        public static void Select(object o, string name, int index)
-        {
-            Get<ComboBox>(o, name).SelectedIndex = index;
-        }
-
-        // Calls a private handler as its control would, with an empty EventArgs.
-        public static void Call(object o, string name)
-        {
-            o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { o, EventArgs.Empty });
         }
     }
 }

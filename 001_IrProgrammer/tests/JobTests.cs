@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using Xunit;
 using static IrProgrammer.Tests.Ui;
+using static FormDriver;
 
 namespace IrProgrammer.Tests
 {

@@ -2,41 +2,19 @@
 // driven through its own private handlers, with every message box read and closed from a timer.
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
-using System.IO;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static FormDriver;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace WindowsApplication2.Tests
 {
-    public class DriverFixture : IDisposable
+    public class DriverFixture : DeviceLink
     {
-        readonly Process socat;
-
-        public DriverFixture()
+        public DriverFixture() : base("LedDriverDevice", "COM3")
         {
-            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
-            string root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(root, "stubs", "LedDriverDevice")))
-                root = Path.GetDirectoryName(root.TrimEnd('/'));
-            string exe = Path.Combine(root, "stubs/LedDriverDevice/bin/Debug/net48/LedDriverDevice.exe");
-            ProcessStartInfo start = new ProcessStartInfo("socat", "pty,raw,echo=0,link=COM3 EXEC:\"mono " + exe + "\"");
-            start.UseShellExecute = false;
-            socat = Process.Start(start);
-            for (int i = 0; i < 100 && !File.Exists("COM3"); i++)
-                Thread.Sleep(100);
-        }
-
-        public void Dispose()
-        {
-            // SIGTERM lets socat remove the COM3 link and end the stand-in.
-            Process.Start("kill", socat.Id.ToString()).WaitForExit();
-            if (!socat.WaitForExit(5000))
-                socat.Kill();
         }
     }
 
@@ -100,79 +78,9 @@ namespace WindowsApplication2.Tests
             }
         }
 
-        public static bool Until(Func<bool> done, int milliseconds = 10000)
-        {
-            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
-            while (!done() && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-            return done();
-        }
-
         public static bool Shown(string message)
         {
             return Until(() => { lock (Messages) return Messages.Contains(message); });
-        }
-
-        public static T Get<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
-        public static void Set(object o, string name, object value)
-        {
-            o.GetType().GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).SetValue(o, value);
-        }
-
-        public static string Text(object o, string name)
-        {
-            return Get<Control>(o, name).Text;
-        }
-
-        public static void SetText(object o, string name, string text)
-        {
-            Get<Control>(o, name).Text = text;
-        }
-
-        public static bool Checked(object o, string name)
-        {
-            return Get<CheckBox>(o, name).Checked;
-        }
-
-        public static void Check(object o, string name, bool value)
-        {
-            Get<CheckBox>(o, name).Checked = value;
-        }
-
-        public static decimal Value(object o, string name)
-        {
-            return Get<NumericUpDown>(o, name).Value;
-        }
-
-        public static void SetValue(object o, string name, decimal value)
-        {
-            Get<NumericUpDown>(o, name).Value = value;
-        }
-
-        public static void Select(object o, string name, int index)
-        {
-            Get<ComboBox>(o, name).SelectedIndex = index;
-        }
-
-        // Calls a handler as its control would, with an empty EventArgs unless one is given.
-        public static void Call(object o, string name, EventArgs args = null)
-        {
-            MethodInfo method = o.GetType().GetMethod(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
-            object[] parameters = method.GetParameters().Length == 0 ? new object[0] : new object[] { o, args ?? EventArgs.Empty };
-            method.Invoke(o, parameters);
-        }
-
-        // Raises a button's Click event, so the designer's wiring is what runs.
-        public static void Click(object o, string name)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Get<Control>(o, name), new object[] { EventArgs.Empty });
         }
     }
 }

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using static WindowsApplication2.Tests.Ui;
+using static FormDriver;
 
 namespace WindowsApplication2.Tests
 {

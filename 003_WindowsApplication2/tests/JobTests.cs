@@ -6,6 +6,7 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
 using static WindowsApplication2.Tests.Ui;
+using static FormDriver;
 
 namespace WindowsApplication2.Tests
 {

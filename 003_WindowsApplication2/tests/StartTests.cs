@@ -5,6 +5,7 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
 using static WindowsApplication2.Tests.Ui;
+using static FormDriver;
 
 // The forms share one message loop, one COM3 and the user settings: no test runs beside another.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
