@@ -157,9 +157,9 @@ namespace WindowsApplication2
 
                 // Five bytes, two slots apart, form a 40-bit model value: the first is shifted by
                 // 32 and the last is unshifted. Example: 0, 0, 0, 0x01, 0x02 give 0x0102 = 258. A
-                // value at or above model_count[0] selects entry 0.
+                // value at or above the chosen series' model_count selects entry 0.
                 driver_model = (((UInt64)read_byte[send_long + 62] << 32) + ((UInt64)read_byte[send_long + 64] << 24) + (UInt64)(read_byte[send_long + 66] << 16) + (UInt64)(read_byte[send_long + 68] << 8) + read_byte[send_long + 70]);
-                if(driver_model<model_count[0])
+                if(driver_model<model_count[selected_series % 10])
                     comboBox_model.SelectedIndex = (int)driver_model;
                 else
                     comboBox_model.SelectedIndex = 0;
@@ -167,11 +167,11 @@ namespace WindowsApplication2
 
                 // comboBox_model must be set first. The maximum current here and the set current
                 // below are both looked up by its SelectedIndex.
-                textBox_Max100_I.Text = System.Convert.ToString((max_I_buf[0,comboBox_model.SelectedIndex]));
+                textBox_Max100_I.Text = System.Convert.ToString((max_I_buf[selected_series % 10,comboBox_model.SelectedIndex]));
 
                 // The 10-bit setting becomes a ratio of 1023. Example: bytes 0x02, 0x00 give 512,
                 // a ratio of about 0.5005. 0x03, 0xFF give exactly 1.
-                true_current = GetAdjustCurrent((ushort)comboBox_model.SelectedIndex, (float)(I_set_16_data / 1023f), max_I_buf[0, comboBox_model.SelectedIndex]);
+                true_current = GetAdjustCurrent((ushort)comboBox_model.SelectedIndex, (float)(I_set_16_data / 1023f), max_I_buf[selected_series % 10, comboBox_model.SelectedIndex]);
 
                  // The cast drops the fraction, so 349.9 shows as 349.
                  textBox_Set100_I.Text =System.Convert.ToString((ushort)true_current);
@@ -719,13 +719,13 @@ namespace WindowsApplication2
                
                 driver_model = (((UInt64)read_byte[17] << 32) + ((UInt64)read_byte[19] << 24) + (UInt64)(read_byte[21] << 16) + (UInt64)(read_byte[23] << 8) + read_byte[25]);
                 {
-                    // A model inside model_count[0] that differs from the current selection is
+                    // A model inside the chosen series' model_count that differs from the current selection is
                     // applied. When it matches the selection or is out of range, and
                     // flag_connect_configure is 1, the current settings are sent with
                     // send_param_datas(0) instead.
-                    if (comboBox_model.SelectedIndex != ((int)driver_model) && driver_model < model_count[0])
+                    if (comboBox_model.SelectedIndex != ((int)driver_model) && driver_model < model_count[selected_series % 10])
                     {
-                        if(driver_model<model_count[0])
+                        if(driver_model<model_count[selected_series % 10])
                             comboBox_model.SelectedIndex = (int)driver_model;
                         else
                             comboBox_model.SelectedIndex =0;

@@ -634,7 +634,7 @@ namespace WindowsApplication2 {
 
                 // With no models, ed_I, ed_U and ed_P are zeroed, so protection_defaults_Click
                 // then derives a protection voltage of 0.
-                if (model_count[0] > 0)
+                if (model_count[selected_series % 10] > 0)
                 {
                     comboBox_model.SelectedIndex = (int)selected_model;
                     try

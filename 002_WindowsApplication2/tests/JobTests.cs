@@ -150,6 +150,29 @@ namespace WindowsApplication2.Tests
         }
 
         [Fact]
+        public void ReadAndConnectUnderTheSecondSeriesShowThatSeriesModel()
+        {
+            form = Open();
+            Select(form, "comboBox_series", 1);
+            Select(form, "comboBox_model", 1);
+            Check(form, "checkBox_update_current_settings", true);
+            SetText(form, "textBox_Set100_I", "1600");
+            Call(form, "button_configure_param_Click");
+            Assert.True(Until(() => Text(form, "tb_progrmTimes") == "Succeed：1 次"));
+
+            foreach (string connect in new[] { "button_read_driver_Click", "button_reconnect_Click" })
+            {
+                Select(form, "comboBox_model", 0);
+                SetText(form, "textBox_vesion", "");
+                Call(form, connect);
+                Assert.True(Until(() => Text(form, "textBox_vesion") == "2.3"));
+                Assert.Equal("LDB150-3000", Text(form, "comboBox_model"));
+                Assert.Equal("4000", Text(form, "textBox_Max100_I"));
+                Assert.Equal("1600", Text(form, "textBox_Set100_I"));
+            }
+        }
+
+        [Fact]
         public void ConfigureRefusesACurrentAboveTheMaximumAndSendsNothing()
         {
             form = Open();
