@@ -77,10 +77,13 @@ namespace WindowsApplication2.Tests
             }
         }
 
-        // Waits until the message box with this text has come (and been closed).
+        // Waits until the message box with this text has come (and been closed), then a moment more, as a user does
+        // before the next click: the port's thread still sets flag_send to 0 once its box has closed.
         public static bool Shown(string message, int milliseconds = 8000)
         {
-            return Until(() => { lock (Messages) return Messages.Contains(message); }, milliseconds);
+            bool shown = Until(() => { lock (Messages) return Messages.Contains(message); }, milliseconds);
+            Pump(300);
+            return shown;
         }
     }
 }

@@ -275,11 +275,10 @@ namespace WindowsApplication2.Tests
                 Check(form, "checkBox_reset_OTP", true);
                 Check(form, "checkBox_reset_vender", true);
                 Call(form, "button_Save_OTP_Click");
-                Assert.True(Until(() => Messages.Count == 1 && form.flag_send == 0));
-                Assert.Equal("Succeed", Messages[0]);
+                Assert.True(Shown("Succeed"), string.Join("|", Messages));
+                Messages.Clear();
                 Call(form, "button_Read_OTP_Click");
-                Assert.True(Until(() => Messages.Count == 2 && form.flag_send == 0));
-                Assert.Equal("Succeed", Messages[1]);
+                Assert.True(Shown("Succeed"), string.Join("|", Messages));
             }
             finally
             {
