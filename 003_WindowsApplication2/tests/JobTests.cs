@@ -275,10 +275,13 @@ namespace WindowsApplication2.Tests
                 Check(form, "checkBox_reset_OTP", true);
                 Check(form, "checkBox_reset_vender", true);
                 Call(form, "button_Save_OTP_Click");
-                Assert.True(Shown("Succeed"), string.Join("|", Messages));
-                Messages.Clear();
+                Assert.True(Until(() => Messages.Count == 1 && form.flag_send == 0));
+                Assert.Equal("Succeed", Messages[0]);
+                // As in Shown: the port's thread sets flag_send once more after its box has closed.
+                Pump(300);
                 Call(form, "button_Read_OTP_Click");
-                Assert.True(Shown("Succeed"), string.Join("|", Messages));
+                Assert.True(Until(() => Messages.Count == 2 && form.flag_send == 0));
+                Assert.Equal("Succeed", Messages[1]);
             }
             finally
             {
