@@ -183,8 +183,19 @@ namespace IrProgrammer
                         }
                         break;
                     case 0x8004:                                            //DBT_DEVICEREMOVECOMPLETE是说明设备已被移走。
-                        // Only marked as disconnected when the port is already closed; an open
-                        // port keeps COM_Connected unchanged.
+                        // An open port whose device is gone is closed first, so the disconnect is
+                        // recorded and the next arrival restarts the scan. The port of a device
+                        // still present stays open and keeps COM_Connected unchanged.
+                        if (com.IsOpen && Array.IndexOf(SerialPort.GetPortNames(), com.PortName) < 0)
+                        {
+                            try
+                            {
+                                com.Close();
+                            }
+                            catch
+                            {
+                            }
+                        }
                         if (!com.IsOpen)
                         {
                             COM_Connected = false;
@@ -550,6 +561,12 @@ namespace IrProgrammer
             {
                 ActiveFrameList[nFrameMax] = 2;
                 nFrameMax++;
+            }
+            // With no program item ticked nothing is read, as Program sends nothing then.
+            if (nFrameMax < 1)
+            {
+                MessageBox.Show(IrProgrammer.Properties.Settings.Default.Language_en_checked ? "No program items is selected. \n" : "请先选择烧录项目");
+                return;
             }
             nFrame = 0;
             FrameStep = ActiveFrameList[nFrame];
@@ -1571,8 +1588,8 @@ namespace IrProgrammer
         public byte[,] MergerArray_x4(byte[,] First, byte[,] Second)
         {
             byte[,] Merger = new byte[(First.Length + Second.Length) / 4, 4];
-            First.CopyTo(Merger, 0);
-            Second.CopyTo(Merger, First.Length);
+            Array.Copy(First, Merger, First.Length);
+            Array.Copy(Second, 0, Merger, First.Length, Second.Length);
             return Merger;
         }
 
@@ -1583,6 +1600,13 @@ namespace IrProgrammer
         private void com_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
             byte data;
+            // The frame is taken apart on the UI thread, which also clears and reads comRxTable
+            // and owns the advanced form's controls.
+            if (InvokeRequired)
+            {
+                BeginInvoke(new SerialDataReceivedEventHandler(com_DataReceived), sender, e);
+                return;
+            }
             // Ignored while the port scan is still probing, so the ACK stays in the buffer for
             // timer_checkCom_Tick.
             if (!COM_Connected) return;
