@@ -42,7 +42,7 @@ namespace WindowsApplication2
                 try//异常处理
                 {
                     total_len = (byte)(fs_r.Length);
-                    if (total_len >= SAVE_LENTH_MAX)
+                    if (fs_r.Length >= SAVE_LENTH_MAX)
                     {
                         // Only the first SAVE_LENTH_MAX bytes are used, and anything after them is
                         // ignored. Fields are read up to index 101. A shorter array would throw

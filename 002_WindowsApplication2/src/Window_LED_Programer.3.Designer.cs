@@ -59,6 +59,7 @@ namespace WindowsApplication2
 			catch (Exception ex)
 			{
 				MessageBox.Show(ex.Message);
+				return false;
 			}
 			if (maxCurrent > ed_I)
 			{
@@ -164,7 +165,7 @@ namespace WindowsApplication2
 				MessageBox.Show(ex5.Message);
 				return false;
 			}
-			FileStream output = new FileStream(str_buf, FileMode.Create);
+			MemoryStream output = new MemoryStream();
 			BinaryWriter binaryWriter = new BinaryWriter(output);
 			try
 			{
@@ -671,6 +672,9 @@ namespace WindowsApplication2
 					checksum += value;
 				}
 				binaryWriter.Write(checksum);
+				// The file is written only once every field has been taken, so a failed save
+				// leaves the file that was there.
+				File.WriteAllBytes(str_buf, output.ToArray());
 				result = 1;
 			}
 			catch (Exception ex6)

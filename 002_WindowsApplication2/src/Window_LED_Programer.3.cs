@@ -626,10 +626,11 @@ namespace WindowsApplication2
         //温度计算
         public void count_temp()
         {
-            // temp_start, ADC_data_h and ADC_data_l must be set by get_temp before this is called.
-            // The division is integer division, so the fraction is dropped before the result is
+            // temp_start, ADC_data_h, ADC_data_l and the reading ADC_data must be set by get_temp
+            // before this is called. The reading is placed within its band's 5 degrees; the
+            // division is integer division, so the fraction is dropped before the result is
             // cast to ushort.
-            temp_value_cout = (ushort)(temp_start + (ADC_data_h - ADC_data_l) / 5);
+            temp_value_cout = (ushort)(temp_start + (ADC_data_h - ADC_data) * 5 / (ADC_data_h - ADC_data_l));
         }
 
         /// <summary>
@@ -640,6 +641,7 @@ namespace WindowsApplication2
         {
             ushort d = 0;
             d = (ushort)((((read_data_h << 8) & 0xff00) + (read_data_l & 0xff)));
+            ADC_data = d;
 
             // The bands run from high readings to low, and each band's lower bound is the next
             // band's upper bound. A higher reading therefore means a lower temperature, and the

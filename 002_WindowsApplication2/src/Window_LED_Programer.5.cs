@@ -948,13 +948,12 @@ namespace WindowsApplication2
                         temp = 1;
                         index_write |= 0x08;
                     }
-                   
+                    numericUpDown_defualt_H.Value = temp;
                 }
                 else
                 {
                     checkBox_Enable_Adaptive_duration.Checked = false;
                 }
-                numericUpDown_defualt_H.Value = temp;
                 ////如果是定时调光，这里的参数则是定时调光的工步数目，循环，和渐变参数
                 if ((read_byte[17] & 0x80) != 0x00)///使能自适应开关
                 {
@@ -1692,7 +1691,7 @@ namespace WindowsApplication2
                                 }
 
                             }
-                            temp = (byte)serialPort1.ReadByte();
+                            if (serialPort1.BytesToRead > 0) temp = (byte)serialPort1.ReadByte();
                         }
                         // Runs whether or not the reply was parsed, so leftover bytes do not come
                         // before the next reply.

@@ -321,15 +321,15 @@ namespace WindowsApplication2
 						serialPort1.DiscardInBuffer();
 					}
 					send_long = 15;
-					serialPort1.Write(frame, 0, (int)send_long);
 					time1_count = 0;
-					// The pending-request state must be set right after Write, because
-					// DataReceived uses flag_send and read_long to decide how many bytes to take.
+					// The pending-request state must be set before Write, because DataReceived
+					// uses flag_send and read_long to decide how many bytes to take.
 					flag_send = 11;
 					read_long = 13;
 					read_num_now = 0;
 					command_byte = 76;
 					read_time_out = 35;
+					serialPort1.Write(frame, 0, (int)send_long);
 					return;
 				}
 			}
@@ -634,7 +634,6 @@ namespace WindowsApplication2
 							serialPort1.DiscardInBuffer();
 						}
 						send_long = 15;
-						serialPort1.Write(frame, 0, (int)send_long);
 						time1_count = 0;
 						flag_send = 10;
 						// The read reply is 153 bytes, so the handler waits for 15 + 153 = 168
@@ -643,6 +642,7 @@ namespace WindowsApplication2
 						read_num_now = 0;
 						command_byte = 82;
 						read_time_out = 50;
+						serialPort1.Write(frame, 0, (int)send_long);
 					}
 					else
 					{

@@ -537,12 +537,15 @@ namespace WindowsApplication2 {
 								{
 									serialPort1.DiscardInBuffer();
 								}
+								// The reply length is set before writing, so DataReceived counts
+								// this frame's reply however soon it comes.
+								read_long = 4;
 								//发送协议一，串口数组一
 								if(flag_data_type==0)  //数组一
 								{
 									send_long  = 167;
-									serialPort1.Write(newData,0,(int)send_long);
 									flag_send=9;  				//标记为发送数组一
+									serialPort1.Write(newData,0,(int)send_long);
 								}
 								else if(flag_data_type==1)  //数组二
 								{
@@ -561,14 +564,13 @@ namespace WindowsApplication2 {
 									newData1[count]=(byte)check;
 
 									send_long = 84;
-									serialPort1.Write(newData1,0,(int)send_long);
 									flag_send=13;				//标记为发送数组二
+									serialPort1.Write(newData1,0,(int)send_long);
 								}
-								// Reply tracking is reset for the new frame: read_long 4 and
-								// command byte 0x49. This also runs when flag_data_type is neither
-								// 0 nor 1, although nothing was written then.
+								// Reply tracking is reset for the new frame: read_long 4 (set
+								// above) and command byte 0x49. This also runs when flag_data_type
+								// is neither 0 nor 1, although nothing was written then.
 								time1_count=0;
-								read_long = 4;
 								read_num_now = 0;
 								command_byte = 0x49;
 								read_time_out = 70;

@@ -413,11 +413,13 @@ namespace WindowsApplication2
 							{
 								LinearGradientBrush gradientBrush1 = new LinearGradientBrush(rectangle1, Color.PeachPuff, Color.DarkOrange, LinearGradientMode.Horizontal);
 								graphics1.FillRectangle(gradientBrush1, rectangle1);
+								gradientBrush1.Dispose();
 							}
 							else
 							{
 								LinearGradientBrush gradientBrush2 = new LinearGradientBrush(rectangle1, Color.LightBlue, Color.RoyalBlue, LinearGradientMode.Horizontal);
 								graphics1.FillRectangle(gradientBrush2, rectangle1);
+								gradientBrush2.Dispose();
 							}
 						}
 					}
@@ -425,9 +427,9 @@ namespace WindowsApplication2
 					{
 						this.label_SetValue.Location = new Point(num6 - 1, num19 - 30);
 						this.label_SetValue.BackColor = Color.Transparent;
-						// Adding 0.55 before truncating rounds the shown voltage; 38.5 V displays
+						// Adding 0.5 before truncating rounds the shown voltage; 38.5 V displays
 						// as 39.
-						this.label_SetValue.Text = ("(" + Convert.ToString((int)(this.ed_P / (this.I_set / 1000f) + 0.55)) + "V max @\n Iset " + Convert.ToString((int)this.I_set) + "mA)");
+						this.label_SetValue.Text = ("(" + Convert.ToString((int)(this.ed_P / (this.I_set / 1000f) + 0.5)) + "V max @\n Iset " + Convert.ToString((int)this.I_set) + "mA)");
 						this.label_SetValue.Width = 85;
 						this.label_SetValue.Height = 30;
 						graphics1.DrawEllipse(pen2, num6 - 2, num19 - 2, 4, 4);
@@ -440,11 +442,13 @@ namespace WindowsApplication2
 							{
 								LinearGradientBrush gradientBrush3 = new LinearGradientBrush(rectangle2, Color.PeachPuff, Color.DarkOrange, LinearGradientMode.Horizontal);
 								graphics1.FillRectangle(gradientBrush3, rectangle2);
+								gradientBrush3.Dispose();
 							}
 							else
 							{
 								LinearGradientBrush gradientBrush4 = new LinearGradientBrush(rectangle2, Color.LightBlue, Color.RoyalBlue, LinearGradientMode.Horizontal);
 								graphics1.FillRectangle(gradientBrush4, rectangle2);
+								gradientBrush4.Dispose();
 							}
 						}
 					}
@@ -455,7 +459,10 @@ namespace WindowsApplication2
 				Exception exception2 = ex2;
 				MessageBox.Show(exception2.Message);
 			}
-
+			pen1.Dispose();
+			pen2.Dispose();
+			pen3.Dispose();
+			graphics1.Dispose();
 		}
 
 		private void tabPage1_Paint(object sender, PaintEventArgs e)
@@ -562,7 +569,7 @@ namespace WindowsApplication2
 
 		/// <summary>
 		/// On failure, both currents are restored from the per-series/per-model default tables. The
-		/// % 3 and % 300 keep the indices within those table bounds.
+		/// % 10 and % 300 keep the indices within those table bounds.
 		/// </summary>
 		private void textBox_Set100_I_Leave(object sender, EventArgs e)
 		{
@@ -649,7 +656,6 @@ namespace WindowsApplication2
 							{
 								serialPort1.DiscardInBuffer();
 							}
-							serialPort1.Write(txBuffer1, 0, 11);
 							time1_count = 0;
 							flag_send = 10;
 							// The reply is expected to be 29 bytes with command byte 84, within
@@ -658,6 +664,7 @@ namespace WindowsApplication2
 							read_num_now = 0;
 							command_byte = 84;
 							read_time_out = 30;
+							serialPort1.Write(txBuffer1, 0, 11);
 						}
 					}
 					else
@@ -1038,13 +1045,13 @@ namespace WindowsApplication2
 							// The record reply is expected to be 67 bytes with command byte 82,
 							// with a longer timeout of 50 ticks.
 							send_long = 15;
-							this.serialPort1.Write(txBuffer2, 0, (int)send_long);
 							time1_count = 0;
 							flag_send = 12;
 							read_long = 67;
 							read_num_now = 0;
 							command_byte = 82;
 							read_time_out = 50;
+							this.serialPort1.Write(txBuffer2, 0, (int)send_long);
 						}
 					}
 					else

@@ -69,6 +69,7 @@ namespace WindowsApplication2
 		public ushort temp_start;
 		public ushort ADC_data_h;
 		public ushort ADC_data_l;
+		public ushort ADC_data;
 		public ushort temp_value_cout;
 		public string temp_value_str = "";
 

@@ -236,7 +236,7 @@ namespace WindowsApplication2
 							else if(char_buf == ',' && str_buf != "")
 							{
 								min_I_buf[(n_series - 1), n_model] = (byte)(Convert.ToDouble(str_buf));		// load the 'min_I' Value
-								if(min_I_buf[(n_series - 1), n_model] > 100)
+								if(Convert.ToDouble(str_buf) > 100)
 								{
 									if(flag_language == 0)
 										MessageBox.Show("The format of the driver model file is wrong,min value > 100%");
@@ -370,7 +370,7 @@ namespace WindowsApplication2
 							else if(char_buf == ',' && str_buf != "")
 							{
 								off_I_buf[(n_series - 1), n_model] = (byte)(Convert.ToDouble(str_buf));		// load the 'off_I' Value
-								if(off_I_buf[(n_series - 1), n_model] > 100)
+								if(Convert.ToDouble(str_buf) > 100)
 								{
 									if(flag_language == 0)
 										MessageBox.Show("The format of the driver model file is wrong,off value > 100%");
@@ -404,7 +404,7 @@ namespace WindowsApplication2
 							else if(char_buf == ',' && str_buf != "")
 							{
 								on_I_buf[(n_series - 1), n_model] = (byte)(Convert.ToDouble(str_buf));		// load the 'on_I' Value
-								if(on_I_buf[(n_series - 1), n_model] > 100)
+								if(Convert.ToDouble(str_buf) > 100)
 								{
 									if(flag_language == 0)
 										MessageBox.Show("The format of the driver model file is wrong,off value > 100%");
@@ -618,8 +618,9 @@ namespace WindowsApplication2
 				catch (Exception e)
 				{
 					// Any exception while reading or converting, such as a malformed number, ends
-					// loading here with only its message shown.
+					// loading here with only its message shown, and the file is closed.
 					MessageBox.Show(e.Message);
+					Meldario.Close();
 
 				}
 			}

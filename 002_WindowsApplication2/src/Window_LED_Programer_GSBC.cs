@@ -101,9 +101,9 @@ namespace WindowsApplication2
 				// The compensated current sj_I*(1+IP/100) must not exceed the rated current ed_I.
 				if(ed_I < sj_I*(100+byte_IP[i])/100)
 				{
-					// Example: ed_I=700 and sj_I=600 give (1-600/700)*100 = 14.28, stored as 14,
-					// and 600*1.14 = 684 mA, which stays within 700.
-					byte_IP[i] = (byte)((1-sj_I/ed_I)*100);
+					// Example: ed_I=700 and sj_I=600 give (700-600)/600*100 = 16.67, stored as 16,
+					// and 600*1.16 = 696 mA, which stays within 700.
+					byte_IP[i] = (byte)((ed_I-sj_I)/sj_I*100);
 					check_right = false;
 				}
 				if(byte_KH[i] > 100)
@@ -276,6 +276,8 @@ namespace WindowsApplication2
 			// the grid.
 			newPoint.X =555;
 			gs.DrawLine(drawPen,oldPoint,newPoint);
+			drawPen.Dispose();
+			gs.Dispose();
 		}
 
 		/// <summary>
@@ -303,6 +305,8 @@ namespace WindowsApplication2
 			drawPen.Color = Color.CadetBlue;
 			gs.DrawLine(drawPen,55,65,55,281);		//Y
 			gs.DrawLine(drawPen,55,281,555,281);	//X
+			drawPen.Dispose();
+			gs.Dispose();
 			// Each tick label sits 3 px left of its grid line and 11 px below the x axis.
 			label_gs_t0.Location = new Point(55-3,281+11);
 			label_gs_t1.Location = new Point(75-3,281+11);
@@ -396,6 +400,8 @@ namespace WindowsApplication2
 			{
 				gs.DrawLine(drawPen,55,i,555,i);
 			}
+			drawPen.Dispose();
+			gs.Dispose();
 			if(check_GSBC_param(false))
 			{
 				paint_GSBC_curve();

@@ -230,6 +230,17 @@ namespace WindowsApplication2.Tests
             Assert.Equal(9, Value(form, "numericUpDown_time_ctr_H1"));
             Assert.Equal("13", Text(form, "textBox_kH2"));
             Assert.Equal("0--9V", Text(form, "comboBox_dimming_vol"));
+
+            // A box that does not parse stops the save and leaves the saved file as it was.
+            byte[] saved = File.ReadAllBytes(file);
+            string set100 = Text(form, "textBox_Set100_I");
+            SetText(form, "textBox_Set100_I", "x");
+            Call(form, "saveFileDialog1_FileOk", new CancelEventArgs());
+            Assert.Equal(saved, File.ReadAllBytes(file));
+            SetText(form, "textBox_Set100_I", set100);
+            SetText(form, "textBox_du", "300");
+            Call(form, "saveFileDialog1_FileOk", new CancelEventArgs());
+            Assert.Equal(saved, File.ReadAllBytes(file));
         }
 
         [Fact]
