@@ -159,11 +159,19 @@ namespace WindowsApplication2
                 label_curve_min_value8.Visible = false;
 
                 // The reversed direction measures from the top of the 1000-tenths range. For
-                // example, 30% gives 1000 - 300 = 700, which is 7 V on the 10 V scale. This block
-                // has no try, so non-numeric text throws out of the method.
-                P_min_value = (ushort)(1000 - Convert.ToInt16(textBox_min_value.Text) * 10);
-                P_off_value = (ushort)(1000 - Convert.ToInt16(textBox_off_value.Text) * 10);
-                P_on_value = (ushort)(1000 - Convert.ToInt16(textBox_on_value.Text) * 10);
+                // example, 30% gives 1000 - 300 = 700, which is 7 V on the 10 V scale. As in the
+                // forward branch, non-numeric text only shows the message; the P_ fields from the
+                // one that failed on keep their earlier values.
+                try
+                {
+                    P_min_value = (ushort)(1000 - Convert.ToInt16(textBox_min_value.Text) * 10);
+                    P_off_value = (ushort)(1000 - Convert.ToInt16(textBox_off_value.Text) * 10);
+                    P_on_value = (ushort)(1000 - Convert.ToInt16(textBox_on_value.Text) * 10);
+                }
+                catch (Exception err)
+                {
+                    MessageBox.Show(err.Message);
+                }
 
 
                 if (comboBox_DIM_gear.SelectedIndex == 0)
@@ -760,9 +768,10 @@ namespace WindowsApplication2
                 }
                 catch (Exception err)
                 {
-                    // A parse error lands here before the stream is closed, so the file stays open
-                    // until collected.
+                    // A parse error lands here before the streams are closed above, so the file is
+                    // closed here.
                     MessageBox.Show(err.Message);
+                    fs.Close();
                 }
 
 

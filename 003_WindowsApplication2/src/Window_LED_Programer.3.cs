@@ -34,8 +34,7 @@ namespace WindowsApplication2
 			ushort f_Max_U_temp = 0;
 			ushort f_Max_P_temp = 0;
 			byte ok_flag = 0;
-			// A parse failure here only shows the message. Values parsed before it are kept, the
-			// rest stay 0, and the method continues.
+			// A parse failure here shows the message and returns false before the file is written.
 			try {
 				f_Max_I = (float)System.Convert.ToDouble (this.textBox_Max_I.Text);
 				f_Max_I_temp = ((ushort)(f_Max_I));
@@ -45,6 +44,7 @@ namespace WindowsApplication2
 				f_Max_P_temp = ((ushort)(f_Max_P));
 			} catch (Exception ArgEx) {
 				MessageBox.Show (ArgEx.Message);
+				return false;
 			}
 			// The comparison uses the untruncated value, so 10.5 fails against a limit of 10 even
 			// though 10 would be stored.
@@ -127,11 +127,11 @@ namespace WindowsApplication2
 				MessageBox.Show (ArgEx.Message);
 				return false;
 			}
-			// The file is opened only after every check above has passed, so a rejected entry
-			// leaves any existing file untouched. FileMode.Create empties an existing file, so a
-			// failure while writing leaves it holding only the bytes written so far.
+			// The bytes are gathered in memory and the file is written only after every check
+			// above and every field below has been taken, so a rejected entry or a failed write
+			// leaves any existing file untouched.
 			if (str_buf == null) return false; // no Driver_model.txt: no default parameter file
-			FileStream fx = new FileStream (str_buf, System.IO.FileMode.Create);
+			MemoryStream fx = new MemoryStream ();
 			BinaryWriter m = new BinaryWriter (fx);
 			try {
 				sum_buf = 0;
@@ -526,6 +526,7 @@ namespace WindowsApplication2
 				// alone would give 300 mod 256 = 44. Any byte added, removed or reordered above
 				// must also be added to sum_buf.
 				m.Write (sum_buf);//86 checksum write
+				File.WriteAllBytes (str_buf, fx.ToArray ());
 				ok_flag = 1;
 			} catch (Exception ArgEx) {
 				MessageBox.Show (ArgEx.Message);

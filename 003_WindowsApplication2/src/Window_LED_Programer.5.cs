@@ -68,6 +68,8 @@ namespace WindowsApplication2
                     {
                         this.paint_GSBC_curve();
                     }
+                    pen.Dispose();
+                    g.Dispose();
                 }
             }
             // Every 20 ticks this advances the clock one second. Seconds and minutes wrap at 60

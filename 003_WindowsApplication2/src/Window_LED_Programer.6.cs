@@ -586,9 +586,17 @@ namespace WindowsApplication2
                 this.textBox_on_value.Text = Convert.ToString(On_value_byte);
                 return false;
             }
-            // Unlike the level fields, this conversion has no try block, so text that is not a
-            // number throws out of this method.
-            Max_I_float = (float)Convert.ToDouble(this.textBox_Max_I.Text);
+            // Like the level fields, text that is not a number shows the message and fails.
+            try
+            {
+                Max_I_float = (float)Convert.ToDouble(this.textBox_Max_I.Text);
+            }
+            catch (Exception e)
+            {
+                ex = e;
+                MessageBox.Show(ex.Message);
+                return false;
+            }
             // The constant current must not exceed ed_I; on failure the field is set to ed_I.
             if (Max_I_float > this.ed_I)
             {

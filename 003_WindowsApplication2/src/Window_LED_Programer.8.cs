@@ -485,6 +485,9 @@ namespace WindowsApplication2
                 // not updated when a step reaches the chart end.
                 time_ctr_long_sum = minute_sum;
             }
+            pen1.Dispose();
+            pen_red.Dispose();
+            g.Dispose();
            
            
 
@@ -560,7 +563,16 @@ namespace WindowsApplication2
             // previous entry.
             for (i = 1; i <= 14; i++)
             {
-                sj_I = (float)(System.Convert.ToDouble(textBox_Max_I.Text));
+                try
+                {
+                    sj_I = (float)(System.Convert.ToDouble(textBox_Max_I.Text));
+                }
+                catch (Exception eerr)
+                {
+                    // Without the current the IP entries cannot be checked, so the check fails.
+                    MessageBox.Show(eerr.Message);
+                    return false;
+                }
                 // Capping at 20 before the current check keeps IP at most 20, because that check
                 // can only lower it.
                 if (byte_IP[i] > 20)
@@ -573,9 +585,10 @@ namespace WindowsApplication2
                 // lowered until it does not. Example: with ed_I = 400, sj_I = 350 and IP = 20, the
                 // reduced current is 320, which is below 350. IP becomes (1 - 0.875) * 100 = 12.5,
                 // stored as 12, which gives 352.
+                // A current above ed_I leaves no room to lower it, so IP becomes 0.
                 if (sj_I > (ed_I * (100 - byte_IP[i]) / 100))
                 {
-                    byte_IP[i] = (byte)((1 - sj_I / ed_I) * 100);
+                    byte_IP[i] = (byte)Math.Max(0, (1 - sj_I / ed_I) * 100);
                     flag_ok = false;
                 }
 
@@ -724,6 +737,8 @@ namespace WindowsApplication2
             // Holds the last IP level flat out to the right edge at x = 555.
             pp_e.X = 555;
             g.DrawLine(pen, pp_s, pp_e);
+            pen.Dispose();
+            g.Dispose();
         
 
 

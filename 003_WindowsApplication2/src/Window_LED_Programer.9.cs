@@ -856,6 +856,10 @@ namespace WindowsApplication2
             {
                 MessageBox.Show(exception2.Message);
             }
+            pen.Dispose();
+            pen2.Dispose();
+            pen3.Dispose();
+            graphics.Dispose();
         }
 
         /// <summary>

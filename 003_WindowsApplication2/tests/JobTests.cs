@@ -320,7 +320,18 @@ namespace WindowsApplication2.Tests
                 Assert.Equal("80 110 20 30 True", Text(form, "textBox_du") + " " + Text(form, "textBox_off_output") + " " + Text(form, "textBox_protect_output1") + " " + Text(form, "textBox_protect_output2") + " " + Checked(form, "checkBox_enable_protection"));
                 Assert.Equal("9 15 3 2 4 5", Value(form, "numericUpDown_Reference_days") + " " + Value(form, "numericUpDown_defualt_H") + " " + Index(form, "comboBox_PWM_rate") + " " + Index(form, "comboBox_resistance_gear") + " " + Index(form, "comboBox_initial_grade") + " " + Index(form, "comboBox_retention_time"));
 
+                // A field that fails mid-save leaves the saved file whole; a missing folder is reported.
                 byte[] bytes = File.ReadAllBytes(file);
+                SetText(form, "textBox_du", "300");
+                Call(form, "saveFileDialog1_FileOk", new CancelEventArgs());
+                Assert.Equal(bytes, File.ReadAllBytes(file));
+                SetText(form, "textBox_du", "80");
+                Messages.Clear();
+                Get<SaveFileDialog>(form, "saveFileDialog1").FileName = Path.Combine(Path.GetTempPath(), "led003_missing", "a.bin");
+                Call(form, "saveFileDialog1_FileOk", new CancelEventArgs());
+                Assert.True(Until(() => Messages.Count == 1));
+                Assert.DoesNotContain("Save Success", Messages);
+
                 bytes[90]++;
                 File.WriteAllBytes(file, bytes);
                 Call(form, "openFileDialog1_FileOk", new CancelEventArgs());
@@ -441,6 +452,12 @@ namespace WindowsApplication2.Tests
                 Assert.Equal("100", Text(form, "textBox_kH14"));
                 Call(form, "panel2_Paint", new PaintEventArgs(Get<Control>(form, "panel_compensate").CreateGraphics(), new System.Drawing.Rectangle()));
                 Assert.True(Until(() => Text(form, "label_gs_t25") == "100"));
+                // An empty current is reported, not thrown.
+                SetText(form, "textBox_Max_I", "");
+                Messages.Clear();
+                Call(form, "button_formation_curve_Click");
+                Assert.True(Until(() => Messages.Count > 0));
+                SetText(form, "textBox_Max_I", Convert.ToString((int)(form.ed_I / 2)));
 
                 Call(form, "button_DIM_defaults_Click");
                 Check(form, "checkBox_output_off_enable", true);
@@ -452,6 +469,12 @@ namespace WindowsApplication2.Tests
                 Select(form, "comboBox_DIM_gear", 2);
                 Call(form, "comboBox_DIM_gear_SelectedIndexChanged");
                 Assert.Equal("3.3", Text(form, "label_curve_min_value9"));
+                // The reversed sense reports an empty percentage as the forward one does.
+                SetText(form, "textBox_min_value", "");
+                Pump(300);
+                Messages.Clear();
+                Check(form, "checkBox_sense_direction", true);
+                Assert.True(Until(() => Messages.Count == 1));
             }
             finally
             {
