@@ -1,4 +1,4 @@
-// Stand-in for the IR programmer box and the LED driver behind it, which 001_IrProgrammer talks to on a serial port.
+// Stand-in for the IR programmer box and the LED driver behind it, which IrProgrammer talks to on a serial port.
 // It reads request bytes on stdin and writes reply bytes on stdout; socat puts it behind a pseudo-terminal:
 //   socat pty,raw,echo=0,link=/dev/ttyUSB0 EXEC:"mono stubs/IrProgrammerDevice/bin/Debug/net48/IrProgrammerDevice.exe"
 // It answers the probe byte 0x15 with 0x06. Frames both ways are 02 LEN {FLAG D0 D1 D2 D3}... CS 0D, every byte

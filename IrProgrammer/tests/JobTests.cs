@@ -1,4 +1,4 @@
-// One test per job of the IR programmer tool (001), run against the programmer-box stand-in, plus the rules those
+// One test per job of the IR programmer tool, run against the programmer-box stand-in, plus the rules those
 // jobs rest on.
 using System;
 using System.IO;
@@ -342,7 +342,7 @@ namespace IrProgrammer.Tests
                 Call(form, "tsMenuItem_about_Click");
                 Form about = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "AboutBox1");
                 Assert.True(about.Visible);
-                Assert.Equal("001_IrProgrammer", Text(about, "labelProductName"));
+                Assert.Equal("IrProgrammer", Text(about, "labelProductName"));
                 about.Close();
             }
             finally
