@@ -1,6 +1,6 @@
 // Stand-in for the LED driver (a device): reads request bytes on stdin and writes reply bytes on stdout, so that
 // socat can put it behind a pseudo-terminal. It speaks both editions' frames, told apart by their first byte:
-// 0x4D the older edition's (002, Driver002.cs), 0x80 the newer edition's (003, Driver003.cs).
+// 0x4D the older edition's (OlderDriver.cs), 0x80 the newer edition's (NewerDriver.cs).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -20,9 +20,9 @@ namespace LedDriverDevice
                 request.Add((byte)b);
                 byte[] reply;
                 if (request[0] == 0x4D)
-                    reply = Driver002.Answer(request);
+                    reply = OlderDriver.Answer(request);
                 else if (request[0] == 0x80)
-                    reply = Driver003.Answer(request);
+                    reply = NewerDriver.Answer(request);
                 else
                     reply = new byte[0];
                 if (reply == null)

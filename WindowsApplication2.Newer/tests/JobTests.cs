@@ -1,4 +1,5 @@
-// One test per job of the LED programmer (003), run against the driver stand-in, plus the rules those jobs rest on.
+// One test per job of the LED programmer's newer edition, run against the driver stand-in, plus the rules those jobs
+// rest on.
 using System;
 using System.ComponentModel;
 using System.IO;

@@ -1,11 +1,11 @@
-// Stand-in for the newer edition's LED driver (003), a device: frames both ways are 80 7F <cmd> <len> <data...> <sum>,
+// Stand-in for the newer edition's LED driver, a device: frames both ways are 80 7F <cmd> <len> <data...> <sum>,
 // sum = (len + data) mod 256, with no echo. Probe A2 and configure BD (the driver keeps the payload) answer 1F, read AD
 // returns the kept payload, OTP save B1 keeps its data and answers 1F, OTP read A1 returns 22 bytes.
 using System.Collections.Generic;
 
 namespace LedDriverDevice
 {
-    static class Driver003
+    static class NewerDriver
     {
         // The stored payload starts as the program's defaults: first series and model, 350 mA, signal dimming with
         // pull-up, gear 10, min/off/on 10/5/7, 3 reference days, one step of 20 h at 100 %, no compensation.

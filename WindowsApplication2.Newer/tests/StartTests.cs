@@ -1,4 +1,4 @@
-// 003's start job: the form is created and loaded as Program does it, against the driver stand-in on COM3.
+// The start job: the form is created and loaded as Program does it, against the driver stand-in on COM3.
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
