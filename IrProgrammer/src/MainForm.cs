@@ -11,8 +11,8 @@ namespace IrProgrammer
     public partial class MainForm : Form
     {
         /// <summary>
-        /// Appended text comes from an existing comment; this constant is not referenced in this
-        /// file, where the title is built with its own literal.
+        /// Title of the main window, as the resources set it. tsMenuItem_load_Click writes the same
+        /// text with the loaded file's name after it.
         /// </summary>
         private const string MainFormText = "WNT Programmer";
 
@@ -31,7 +31,7 @@ namespace IrProgrammer
 
         /// <summary>
         /// Codes 50..55 are the six rows of frame 0 (Io and dimming steps 1-5).
-        /// comTxTable_to_IrSendTable computes the code as 50 + row + 6*FrameStep, so these
+        /// comTxTable_to_IrSendTable computes the code as 50 + row + 6*FrameStep, so the Dim
         /// constants only document the numbering.
         /// </summary>
         private const byte ComTxCommandCode_Io = 50;              // Code from host to device   Io
