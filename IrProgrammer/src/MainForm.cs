@@ -879,7 +879,6 @@ namespace IrProgrammer
             }
 
             byte flag_lowerten;
-            byte flag_softStart;
 
             bool IsTenVsignal = false;
             bool IsSoftStart = false;
