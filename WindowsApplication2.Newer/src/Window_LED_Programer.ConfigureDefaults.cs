@@ -53,8 +53,8 @@ namespace WindowsApplication2
                     {
                         check_begin = 0;
                         check_write = 0;
-                        senddata[0] = 0x80;
-                        senddata[1] = 0x7f;
+                        senddata[0] = HEAD_BYTE1;
+                        senddata[1] = HEAD_BYTE2;
                         senddata[2] = 0xbd;
                         senddata[4] = 0x00;
                         // The top three bits of byte 4 carry the series: 0x20 for index 0,

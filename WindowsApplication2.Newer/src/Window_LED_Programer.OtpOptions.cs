@@ -23,8 +23,8 @@ namespace WindowsApplication2
             {
                 if (serialPort1.IsOpen == true)
                 {
-                    W[0U] = 128;
-                    W[1U] = 127;
+                    W[0U] = HEAD_BYTE1;
+                    W[1U] = HEAD_BYTE2;
                     W[2U] = 177;
                     W[3U] = 12;
                     if (this.checkBox_reset_OTP.Checked == true)
@@ -125,8 +125,8 @@ namespace WindowsApplication2
             {
                 if (serialPort1.IsOpen == true)
                 {
-                    W[0U] = 128;
-                    W[1U] = 127;
+                    W[0U] = HEAD_BYTE1;
+                    W[1U] = HEAD_BYTE2;
                     W[2U] = 161;
                     W[3U] = 1;
                     W[4U] = 221;

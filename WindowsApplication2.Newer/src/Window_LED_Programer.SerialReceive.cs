@@ -58,7 +58,7 @@ namespace WindowsApplication2
                         }
                         // A reply frame starts 0x80 0x7F, then a command byte, then a length byte,
                         // the same layout as the request in button_read_driver_Click.
-                        if ((this.read_byte[0] == 0x80) && (this.read_byte[1] == 0x7f))
+                        if ((this.read_byte[0] == HEAD_BYTE1) && (this.read_byte[1] == HEAD_BYTE2))
                         {
                             // 0xAD is the read command sent by button_read_driver_Click; any other
                             // command byte ends the read.
@@ -194,7 +194,7 @@ namespace WindowsApplication2
                         MessageBox.Show(ex.Message + "串口读取1");
                     }
                     this.flag_read_ok = 0;
-                    if ((this.read_byte[0] == 0x80) && (this.read_byte[1] == 0x7f))
+                    if ((this.read_byte[0] == HEAD_BYTE1) && (this.read_byte[1] == HEAD_BYTE2))
                     {
                         k = 0;
                         i = this.read_byte[this.read_long + 4];
@@ -416,8 +416,8 @@ namespace WindowsApplication2
             {
                 if (this.serialPort1.IsOpen)
                 {
-                    TX[0] = 0x80;
-                    TX[1] = 0x7f;
+                    TX[0] = HEAD_BYTE1;
+                    TX[1] = HEAD_BYTE2;
                     TX[2] = 0xad;
                     TX[3] = 1;
                     TX[4] = 0xdd;

@@ -363,8 +363,8 @@ namespace WindowsApplication2
                         }
                         // This is a fixed 6-byte query frame. Only the first six bytes of the
                         // 30-byte buffer are sent.
-                        buffer_send[0] = 0x80;
-                        buffer_send[1] = 0x7f;
+                        buffer_send[0] = HEAD_BYTE1;
+                        buffer_send[1] = HEAD_BYTE2;
                         buffer_send[2] = 0xa2;
                         buffer_send[3] = 0x01;
                         buffer_send[4] = 0xDD;

@@ -762,8 +762,8 @@ namespace WindowsApplication2
                                     {
                                         this.serialPort1.ReadLine();
                                     }
-                                    buffer[0] = 0x80;
-                                    buffer[1] = 0x7f;
+                                    buffer[0] = HEAD_BYTE1;
+                                    buffer[1] = HEAD_BYTE2;
                                     buffer[2] = 0xa2;
                                     buffer[3] = 1;
                                     buffer[4] = 0xdd;
