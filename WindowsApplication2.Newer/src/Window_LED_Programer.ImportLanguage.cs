@@ -37,11 +37,11 @@ namespace WindowsApplication2
 
                 try
                 {
-                    // 0x5b is 91 bytes: 90 data bytes plus one checksum byte. Longer files are
+                    // SAVE_LENTH_MAX is 91 bytes: 90 data bytes plus one checksum byte. Longer files are
                     // accepted and the extra bytes ignored.
-                    if (sdr_file.Length >= 0x5b)
+                    if (sdr_file.Length >= SAVE_LENTH_MAX)
                     {
-                        buf = sdr_binergy.ReadBytes(0x5b);
+                        buf = sdr_binergy.ReadBytes(SAVE_LENTH_MAX);
                         // Two fixed header bytes, 0x00 then 0x11, must open the file.
                         if (buf[0] == 0x00 && buf[1] == 0x11)
                         {
@@ -187,7 +187,7 @@ namespace WindowsApplication2
 
                                 // Seven soft-start choices (0..6). A value out of range falls back
                                 // to index 1 and marks the import partial.
-                                if (buf[7] < 7)
+                                if (buf[7] < SOFT_START_VALUE_MAX)
                                 {
                                     comboBox_soft_start_value.SelectedIndex = buf[7];
                                 }
@@ -244,7 +244,7 @@ namespace WindowsApplication2
                                  // Valid dimming gear indexes are 0..2, PWM rate 0..8, resistance
                                  // gear 0..5, and off/on values 0..19. Any other value falls back
                                  // to index 0 and marks the import partial.
-                                 if(buf[16] <= 2)
+                                 if(buf[16] <= DIM_GEAR_MAX)
                                  {  
                                      comboBox_DIM_gear.SelectedIndex = buf[16];
                                  }
@@ -255,7 +255,7 @@ namespace WindowsApplication2
                                  }
                                  
                                  
-                                 if(buf[17] < 9)
+                                 if(buf[17] < PWM_RATE_MAX)
                                  {
                                      comboBox_PWM_rate.SelectedIndex = buf[17];
                                  }
@@ -266,7 +266,7 @@ namespace WindowsApplication2
                                  } 
                                  
                                  
-                                 if(buf[18] < 6)
+                                 if(buf[18] < RESISTANCE_GEAR_MAX)
                                  {
                                      comboBox_resistance_gear.SelectedIndex = buf[18];
                                  }
@@ -276,7 +276,7 @@ namespace WindowsApplication2
                                      result = 2;
                                  }
                                  
-                                 if(buf[19] < 20)
+                                 if(buf[19] < OFF_VALUE_MAX)
                                  {
                                      comboBox_off_value.SelectedIndex = buf[19];
                                  }
@@ -286,7 +286,7 @@ namespace WindowsApplication2
                                      result = 2;
                                  }
                                  
-                                 if(buf[20] < 20)
+                                 if(buf[20] < ON_VALUE_MAX)
                                  {
                                      comboBox_on_value.SelectedIndex = buf[20];
                                  }
@@ -426,7 +426,7 @@ namespace WindowsApplication2
                                 }
 
                                  // Out-of-range fade rate falls back to index 4, not 0.
-                                 if(buf[45] < 7)
+                                 if(buf[45] < GRADUAL_CHANGE_MAX)
                                  {
                                      comboBox_gradual_change.SelectedIndex = buf[45];
                                  }       
