@@ -575,9 +575,9 @@ namespace WindowsApplication2
                 }
                 // Capping at 20 before the current check keeps IP at most 20, because that check
                 // can only lower it.
-                if (byte_IP[i] > 20)
+                if (byte_IP[i] > BUCHANG_MAX)
                 {
-                    byte_IP[i] = 20;
+                    byte_IP[i] = BUCHANG_MAX;
                     flag_ok = false;
                 }
 
@@ -592,9 +592,9 @@ namespace WindowsApplication2
                     flag_ok = false;
                 }
 
-                if (byte_KH[i] > 100)
+                if (byte_KH[i] > KH_MAX)
                 {
-                    byte_KH[i] = 100;
+                    byte_KH[i] = KH_MAX;
                     flag_ok = false;
                 }
 
