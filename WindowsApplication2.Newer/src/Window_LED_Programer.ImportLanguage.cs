@@ -89,8 +89,8 @@ namespace WindowsApplication2
                                         ed_P = max_P_buf[selected_series%10,selected_model % 50];
                                         ed_U = max_U_buf[selected_series % 10, selected_model % 50];
                                         ed_I = max_I_buf[selected_series % 10, selected_model % 50];
-                                        // Temporary default; line 184 overwrites this box with the
-                                        // current stored in the file.
+                                        // Temporary default; further down, the current stored in the file
+                                        // overwrites this box.
                                         textBox_Max_I.Text = Convert.ToString(def_I_buf[selected_series % 10, selected_model % 50]);
                                     }
                                     else
@@ -571,7 +571,7 @@ namespace WindowsApplication2
                 }
                 catch(Exception msg)
                 {
-                    // Closing here and again at 521 is harmless, since Close on these streams may
+                    // Closing here and again after the catch is harmless, since Close on these streams may
                     // be called repeatedly.
                     sdr_binergy.Close();
                     sdr_file.Close();

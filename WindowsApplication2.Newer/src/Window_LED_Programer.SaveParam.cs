@@ -12,13 +12,6 @@ namespace WindowsApplication2
 		
 		#region 参数保存
 		/// <summary>
-		/// This is written to the file as its third byte.
-		/// </summary>
-		
-		/// <summary>
-		/// Only the low byte of this value is written to the file, so 300 would be stored as 44.
-		/// </summary>
-		/// <summary>
 		/// 参数保存
 		/// </summary>
 		/// <returns>成功返回true</returns>
