@@ -187,7 +187,7 @@ namespace WindowsApplication2
                         // This is zero here on purpose. It is filled in after the time points are
                         // summed, and it is added to the checksum separately, because the loop
                         // below already counted it as zero.
-                        senddata[16] = (byte)0;//default_time_h
+                        senddata[16] = 0;//default_time_h
                         time_ctr_long = 0;
                         if (checkBox_circulate.Checked)
                         {
@@ -212,13 +212,13 @@ namespace WindowsApplication2
                         // This is the time-point counter. It starts at zero and is added to the
                         // checksum separately after all points are placed, for the same reason as
                         // byte 16.
-                        senddata[18] = (byte)0; //piont_counter
+                        senddata[18] = 0; //piont_counter
                         // The checksum is a byte-wide sum that wraps modulo 256. It starts here
                         // over the fixed fields 4-20 and grows as each later byte is placed. Byte
                         // 3 is added last.
                         for (i = 4; i <= 20; i++)
                         {
-                            check_write = (byte)((UInt32)check_write + senddata[i]);
+                            check_write = (byte)(check_write + senddata[i]);
                         }
                         // Each checked point with a nonzero time takes the next free pair at
                         // 21+2*(n-1), so points pack with no gaps. A checked point with zero hours
@@ -248,8 +248,8 @@ namespace WindowsApplication2
                                 }
                                 // The level byte of this point follows its time byte.
                                 senddata[22 + (senddata[18] - 1) * 2] = (byte)(numericUpDown_time_ctr_P1.Value);
-                                check_write = (byte)((UInt32)check_write + senddata[21 + (senddata[18] - 1) * 2]);
-                                check_write = (byte)((UInt32)check_write + senddata[22 + (senddata[18] - 1) * 2]);
+                                check_write = (byte)(check_write + senddata[21 + (senddata[18] - 1) * 2]);
+                                check_write = (byte)(check_write + senddata[22 + (senddata[18] - 1) * 2]);
                             }
                         }
                         if (checkBox_time_ctr2.Checked)
@@ -268,8 +268,8 @@ namespace WindowsApplication2
                                     time_ctr_long += senddata[21 + (senddata[18] - 1) * 2];
                                 }
                                 senddata[22 + (senddata[18] - 1) * 2] = (byte)(numericUpDown_time_ctr_P2.Value);
-                                check_write = (byte)((UInt32)check_write + senddata[21 + (senddata[18] - 1) * 2]);
-                                check_write = (byte)((UInt32)check_write + senddata[22 + (senddata[18] - 1) * 2]);
+                                check_write = (byte)(check_write + senddata[21 + (senddata[18] - 1) * 2]);
+                                check_write = (byte)(check_write + senddata[22 + (senddata[18] - 1) * 2]);
                             }
                         }
                         if (checkBox_time_ctr3.Checked)
@@ -288,8 +288,8 @@ namespace WindowsApplication2
                                     time_ctr_long += senddata[21 + (senddata[18] - 1) * 2];
                                 }
                                 senddata[22 + (senddata[18] - 1) * 2] = (byte)(numericUpDown_time_ctr_P3.Value);
-                                check_write = (byte)((UInt32)check_write + senddata[21 + (senddata[18] - 1) * 2]);
-                                check_write = (byte)((UInt32)check_write + senddata[22 + (senddata[18] - 1) * 2]);
+                                check_write = (byte)(check_write + senddata[21 + (senddata[18] - 1) * 2]);
+                                check_write = (byte)(check_write + senddata[22 + (senddata[18] - 1) * 2]);
                             }
                         }
                         if (checkBox_time_ctr4.Checked)
@@ -308,8 +308,8 @@ namespace WindowsApplication2
                                     time_ctr_long += senddata[21 + (senddata[18] - 1) * 2];
                                 }
                                 senddata[22 + (senddata[18] - 1) * 2] = (byte)(numericUpDown_time_ctr_P4.Value);
-                                check_write = (byte)((UInt32)check_write + senddata[21 + (senddata[18] - 1) * 2]);
-                                check_write = (byte)((UInt32)check_write + senddata[22 + (senddata[18] - 1) * 2]);
+                                check_write = (byte)(check_write + senddata[21 + (senddata[18] - 1) * 2]);
+                                check_write = (byte)(check_write + senddata[22 + (senddata[18] - 1) * 2]);
                             }
                         }
                         if (checkBox_time_ctr5.Checked)
@@ -328,8 +328,8 @@ namespace WindowsApplication2
                                     time_ctr_long += senddata[21 + (senddata[18] - 1) * 2];
                                 }
                                 senddata[22 + (senddata[18] - 1) * 2] = (byte)(numericUpDown_time_ctr_P5.Value);
-                                check_write = (byte)((UInt32)check_write + senddata[21 + (senddata[18] - 1) * 2]);
-                                check_write = (byte)((UInt32)check_write + senddata[22 + (senddata[18] - 1) * 2]);
+                                check_write = (byte)(check_write + senddata[21 + (senddata[18] - 1) * 2]);
+                                check_write = (byte)(check_write + senddata[22 + (senddata[18] - 1) * 2]);
                             }
                         }
                         if (checkBox_time_ctr6.Checked)
@@ -348,8 +348,8 @@ namespace WindowsApplication2
                                     time_ctr_long += senddata[21 + (senddata[18] - 1) * 2];
                                 }
                                 senddata[22 + (senddata[18] - 1) * 2] = (byte)(numericUpDown_time_ctr_P6.Value);
-                                check_write = (byte)((UInt32)check_write + senddata[21 + (senddata[18] - 1) * 2]);
-                                check_write = (byte)((UInt32)check_write + senddata[22 + (senddata[18] - 1) * 2]);
+                                check_write = (byte)(check_write + senddata[21 + (senddata[18] - 1) * 2]);
+                                check_write = (byte)(check_write + senddata[22 + (senddata[18] - 1) * 2]);
                             }
                         }
                         if (checkBox_time_ctr7.Checked)
@@ -368,8 +368,8 @@ namespace WindowsApplication2
                                     time_ctr_long += senddata[21 + (senddata[18] - 1) * 2];
                                 }
                                 senddata[22 + (senddata[18] - 1) * 2] = (byte)(numericUpDown_time_ctr_P7.Value);
-                                check_write = (byte)((UInt32)check_write + senddata[21 + (senddata[18] - 1) * 2]);
-                                check_write = (byte)((UInt32)check_write + senddata[22 + (senddata[18] - 1) * 2]);
+                                check_write = (byte)(check_write + senddata[21 + (senddata[18] - 1) * 2]);
+                                check_write = (byte)(check_write + senddata[22 + (senddata[18] - 1) * 2]);
                             }
                         }
                         // Byte 16 is the total schedule length rounded to whole hours, with at
@@ -389,9 +389,9 @@ namespace WindowsApplication2
                         }
                         // The rounded hour count is shown back on the form, so the user sees the
                         // value the driver will receive.
-                        numericUpDown_defualt_H.Value = (decimal)((int)(senddata[16]));
-                        check_write = (byte)((uint)(check_write + senddata[16]));
-                        check_write = (byte)((uint)(check_write + senddata[18]));
+                        numericUpDown_defualt_H.Value = senddata[16];
+                        check_write = (byte)(check_write + senddata[16]);
+                        check_write = (byte)(check_write + senddata[18]);
                         // Compensation data starts right after the last time point. When the
                         // counter is 0, the offset (n-1)*2 is -2, so the marker sits at index 21.
                         if (checkBox_enable_compensate.Checked)
@@ -429,7 +429,7 @@ namespace WindowsApplication2
                             // shifted offsets used above, to the checksum.
                             for (i = 23; i <= 51; i++)
                             {
-                                check_write = (byte)((uint)(check_write + senddata[i + (senddata[18] - 1) * 2]));
+                                check_write = (byte)(check_write + senddata[i + (senddata[18] - 1) * 2]);
                             }
                             // Byte 3 is the index of the last data byte minus 3. The checksum
                             // therefore goes one byte after the data, at check_begin+4. For
@@ -443,11 +443,11 @@ namespace WindowsApplication2
                             // example, with one point the marker sits at 23, check_begin is 20 and
                             // the checksum is at 24, so 25 bytes are sent.
                             senddata[23 + (senddata[18] - 1) * 2] = 0x0f;
-                            check_write = (byte)((uint)(check_write + senddata[23 + (senddata[18] - 1) * 2]));
+                            check_write = (byte)(check_write + senddata[23 + (senddata[18] - 1) * 2]);
                             check_begin = (byte)(23 + (senddata[18] - 1) * 2 - 3);
                         }
                         senddata[3] = check_begin;
-                        check_write = (byte)((uint)(check_write + senddata[3]));
+                        check_write = (byte)(check_write + senddata[3]);
                         // The modulo keeps the write inside the 80-byte buffer. Valid frames never
                         // reach 79, so it does not change their position.
                         senddata[(check_begin % 79) + 4] = check_write;
@@ -531,11 +531,11 @@ namespace WindowsApplication2
             if (series_count > 0)
             {
                 comboBox_series.Text = series_buf[0];
-                comboBox_series.SelectedIndex = (int)selected_series;
+                comboBox_series.SelectedIndex = selected_series;
                 if (model_count[0] > 0)
                 {
                     comboBox_model.Text = model_buf[0, 0];
-                    comboBox_model.SelectedIndex = (int)selected_model;
+                    comboBox_model.SelectedIndex = selected_model;
                     try
                     {
                         // The modulo keeps the indices within the 10-by-50 table bounds. Any

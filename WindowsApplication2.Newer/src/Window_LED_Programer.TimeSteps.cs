@@ -283,7 +283,7 @@ namespace WindowsApplication2
             {
                 // A step turned on at or below P_min_value would have nothing to show, so it
                 // starts at 100.
-                if (this.numericUpDown_time_ctr_P0.Value <= (decimal)this.P_min_value)
+                if (this.numericUpDown_time_ctr_P0.Value <= this.P_min_value)
                 {
                     this.numericUpDown_time_ctr_P0.Value = 100M;
                 }
@@ -327,7 +327,7 @@ namespace WindowsApplication2
         {
             if (this.checkBox_time_ctr1.Checked)
             {
-                if (this.numericUpDown_time_ctr_P1.Value <= (decimal)this.P_min_value)
+                if (this.numericUpDown_time_ctr_P1.Value <= this.P_min_value)
                 {
                     this.numericUpDown_time_ctr_P1.Value = 100M;
                 }
@@ -354,7 +354,7 @@ namespace WindowsApplication2
         {
             if (this.checkBox_time_ctr2.Checked)
             {
-                if (this.numericUpDown_time_ctr_P2.Value <= (decimal)this.P_min_value)
+                if (this.numericUpDown_time_ctr_P2.Value <= this.P_min_value)
                 {
                     this.numericUpDown_time_ctr_P2.Value = 100M;
                 }
@@ -377,7 +377,7 @@ namespace WindowsApplication2
         {
             if (this.checkBox_time_ctr3.Checked)
             {
-                if (this.numericUpDown_time_ctr_P3.Value <= (decimal)this.P_min_value)
+                if (this.numericUpDown_time_ctr_P3.Value <= this.P_min_value)
                 {
                     this.numericUpDown_time_ctr_P3.Value = 100M;
                 }
@@ -399,7 +399,7 @@ namespace WindowsApplication2
         {
             if (this.checkBox_time_ctr4.Checked)
             {
-                if (this.numericUpDown_time_ctr_P4.Value <= (decimal)this.P_min_value)
+                if (this.numericUpDown_time_ctr_P4.Value <= this.P_min_value)
                 {
                     this.numericUpDown_time_ctr_P4.Value = 100M;
                 }
@@ -420,7 +420,7 @@ namespace WindowsApplication2
         {
             if (this.checkBox_time_ctr5.Checked)
             {
-                if (this.numericUpDown_time_ctr_P5.Value <= (decimal)this.P_min_value)
+                if (this.numericUpDown_time_ctr_P5.Value <= this.P_min_value)
                 {
                     this.numericUpDown_time_ctr_P5.Value = 100M;
                 }
@@ -441,7 +441,7 @@ namespace WindowsApplication2
         {
             if (this.checkBox_time_ctr6.Checked)
             {
-                if (this.numericUpDown_time_ctr_P6.Value <= (decimal)this.P_min_value)
+                if (this.numericUpDown_time_ctr_P6.Value <= this.P_min_value)
                 {
                     this.numericUpDown_time_ctr_P6.Value = 100M;
                 }
@@ -465,7 +465,7 @@ namespace WindowsApplication2
         {
             if (this.checkBox_time_ctr7.Checked)
             {
-                if (this.numericUpDown_time_ctr_P7.Value <= (decimal)this.P_min_value)
+                if (this.numericUpDown_time_ctr_P7.Value <= this.P_min_value)
                 {
                     this.numericUpDown_time_ctr_P7.Value = 100M;
                 }
@@ -825,11 +825,11 @@ namespace WindowsApplication2
             this.label_U1.Text = Convert.ToString((uint)((this.ed_U / 100f) + 1f) * 10u);
             // Pixels per volt: 230 px of height over the axis top. With ed_U = 250 that is 2.3 / 3
             // ≈ 0.767, so the voltage line sits at y = 260 − 191 = 69.
-            num = 2.3 / ((double)((ushort)((this.ed_U / 100f) + 1f)));
+            num = 2.3 / ((ushort)((this.ed_U / 100f) + 1f));
             ushort num5 = (ushort)(260 - ((int)(num * this.ed_U)));
-            graphics.DrawLine(pen3, (float)35f, (float)num5, (float)0x16d, (float)num5);
+            graphics.DrawLine(pen3, 35f, (float)num5, (float)0x16d, (float)num5);
             // Closes the rated-voltage line down to the x axis at the right edge.
-            graphics.DrawLine(pen3, (float)0x16d, (float)num5, (float)0x16d, (float)260f);
+            graphics.DrawLine(pen3, (float)0x16d, (float)num5, (float)0x16d, 260f);
             try
             {
                 // sj_I is read from the text box on every paint. Bad text puts back ed_I and shows
@@ -849,7 +849,7 @@ namespace WindowsApplication2
                 if (this.ed_I >= this.sj_I)
                 {
                     ushort num7 = (ushort)(35f + ((330f * this.sj_I) / this.ed_I));
-                    graphics.DrawLine(pen2, (float)num7, (float)num5, (float)num7, (float)260f);
+                    graphics.DrawLine(pen2, (float)num7, (float)num5, (float)num7, 260f);
                 }
             }
             catch (Exception exception2)

@@ -209,7 +209,7 @@ namespace WindowsApplication2
                     }
                     // Bit 7 is the enable flag. The low 7 bits divided by 10 with integer division
                     // give the shown value; for example, 0x9E gives enabled with 30/10 = 3.
-                    this.comboBox_soft_start_value.Text = Convert.ToString((int) ((this.read_byte[10] & 0x7f) / 10));
+                    this.comboBox_soft_start_value.Text = Convert.ToString((this.read_byte[10] & 0x7f) / 10);
                     // Sense direction is on only when the high nibble is exactly 0xB.
                     if ((this.read_byte[11] & 0xf0) == 0xb0)
                     {
