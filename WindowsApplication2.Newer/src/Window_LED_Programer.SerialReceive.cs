@@ -467,9 +467,8 @@ namespace WindowsApplication2
                     }                  
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                Exception ex = exception1;
                 MessageBox.Show(ex.Message + "  读取驱动");
             }
         }
