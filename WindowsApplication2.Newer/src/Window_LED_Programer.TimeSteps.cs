@@ -797,7 +797,7 @@ namespace WindowsApplication2
         /// </summary>
         public void paint_model_curve()
         {
-            double num = 0.0;
+            double px_per_volt = 0.0;
             Graphics graphics = this.tabPage1.CreateGraphics();
             Pen pen = new Pen(Color.CadetBlue);
             Pen pen2 = new Pen(Color.Brown, 2f);
@@ -825,8 +825,8 @@ namespace WindowsApplication2
             this.label_U1.Text = Convert.ToString((uint)((this.ed_U / 100f) + 1f) * 10u);
             // Pixels per volt: 230 px of height over the axis top. With ed_U = 250 that is 2.3 / 3
             // ≈ 0.767, so the voltage line sits at y = 260 − 191 = 69.
-            num = 2.3 / ((ushort)((this.ed_U / 100f) + 1f));
-            ushort num5 = (ushort)(260 - ((int)(num * this.ed_U)));
+            px_per_volt = 2.3 / ((ushort)((this.ed_U / 100f) + 1f));
+            ushort num5 = (ushort)(260 - ((int)(px_per_volt * this.ed_U)));
             graphics.DrawLine(pen3, 35f, (float)num5, (float)0x16d, (float)num5);
             // Closes the rated-voltage line down to the x axis at the right edge.
             graphics.DrawLine(pen3, (float)0x16d, (float)num5, (float)0x16d, 260f);
@@ -916,15 +916,15 @@ namespace WindowsApplication2
         /// <summary>
         /// Checks the constant current when the box loses focus. A value that does not parse is
         /// replaced by the default for the selected series and model. The modulo keeps both indices
-        /// within 10 × 50. num stays 0 in that case, so the check below passes and the chart is
+        /// within 10 × 50. Max_I_float stays 0 in that case, so the check below passes and the chart is
         /// redrawn.
         /// </summary>
         private void textBox_Max_I_Leave(object sender, EventArgs e)
         {
-            float num = 0f;
+            float Max_I_float = 0f;
             try
             {
-                num = (float)Convert.ToDouble(this.textBox_Max_I.Text);
+                Max_I_float = (float)Convert.ToDouble(this.textBox_Max_I.Text);
             }
             catch (Exception exception)
             {
@@ -933,7 +933,7 @@ namespace WindowsApplication2
             }
             // A value above the rated current only shows the error. The chart is not refreshed and
             // the text is left as typed.
-            if (num > this.ed_I)
+            if (Max_I_float > this.ed_I)
             {
                 if (this.flag_language == 0)
                 {

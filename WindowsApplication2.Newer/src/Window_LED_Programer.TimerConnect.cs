@@ -19,7 +19,7 @@ namespace WindowsApplication2
             byte[] buffer = new byte[0x10];
             byte num;
             int num2;
-            ushort num4 = 0;
+            ushort error_bits = 0;
             int num5;
             Graphics g;
             Pen pen;
@@ -98,11 +98,11 @@ namespace WindowsApplication2
                     }
                 }
                 // flag_send 7 means a full driver read has arrived in read_byte. It is unpacked
-                // into the form only on the 20-tick boundary, never mid-second. num4 collects
+                // into the form only on the 20-tick boundary, never mid-second. error_bits collects
                 // error bits: 4 for step count, 8 for adaptive parameters.
                 if (this.flag_send == 7)
                 {
-                    num4 = 0;
+                    error_bits = 0;
                     this.textBox_X.Text = Convert.ToString(this.read_num_now);
                     this.textBox_file.Text = this.String_read_driver_test;
                     try
@@ -273,14 +273,14 @@ namespace WindowsApplication2
                         if ((num <= 0) || (num > 15))
                         {
                             num = 7;
-                            num4 = (ushort) (num4 | 8);
+                            error_bits = (ushort) (error_bits | 8);
                         }
                         this.numericUpDown_Reference_days.Value = num;
                         num = (byte) (this.read_byte[0x10] & 0x1f);
                         if ((num <= 0) || (num > 0x18))
                         {
                             num = 1;
-                            num4 = (ushort) (num4 | 8);
+                            error_bits = (ushort) (error_bits | 8);
                         }
                         this.numericUpDown_defualt_H.Value = num;
                     }
@@ -470,7 +470,7 @@ namespace WindowsApplication2
                         {
                             this.flag_read_ok = 0;
                             this.read_byte[0x12] = 7;
-                            num4 = (ushort) (num4 | 4);
+                            error_bits = (ushort) (error_bits | 4);
                         }
                         // Step 0 is stored separately. Byte 0x13 is its duration, where zero means
                         // disabled, and byte 20 is its level.
@@ -535,7 +535,7 @@ namespace WindowsApplication2
                     this.flag_send = 0;
                     // Each set error bit shows its own message in the chosen language, in bit
                     // order 1, 2, 4, 8.
-                    if ((num4 & 1) != 0)
+                    if ((error_bits & 1) != 0)
                     {
                         if (this.flag_language == 0)
                         {
@@ -546,7 +546,7 @@ namespace WindowsApplication2
                             MessageBox.Show("产品系列错误");
                         }
                     }
-                    if ((num4 & 2) != 0)
+                    if ((error_bits & 2) != 0)
                     {
                         if (this.flag_language == 0)
                         {
@@ -557,7 +557,7 @@ namespace WindowsApplication2
                             MessageBox.Show("软启动参数错误");
                         }
                     }
-                    if ((num4 & 4) != 0)
+                    if ((error_bits & 4) != 0)
                     {
                         if (this.flag_language == 0)
                         {
@@ -568,7 +568,7 @@ namespace WindowsApplication2
                             MessageBox.Show("错误：定时调光工步数超出范围");
                         }
                     }
-                    if ((num4 & 8) != 0)
+                    if ((error_bits & 8) != 0)
                     {
                         if (this.flag_language == 0)
                         {
@@ -579,7 +579,7 @@ namespace WindowsApplication2
                             MessageBox.Show("错误：自适应编程调光参数超出范围");
                         }
                     }
-                    num4 = 0;
+                    error_bits = 0;
                 }
                 else if (this.flag_send == 2)
                 {
