@@ -636,18 +636,18 @@ namespace WindowsApplication2 {
 
                 // With no models, ed_I, ed_U and ed_P are zeroed, so protection_defaults_Click
                 // then derives a protection voltage of 0.
-                if (model_count[selected_series % 10] > 0)
+                if (model_count[selected_series % MAXSERIES] > 0)
                 {
                     comboBox_model.SelectedIndex = (int)selected_model;
                     try
                     {
                         // Indices are taken modulo 10 and 300. Any exception here is only shown,
                         // and ed_ fields assigned before it keep their new values.
-                        ed_P = max_P_buf[selected_series % 10, selected_model % 300];
-                        ed_U = max_U_buf[selected_series % 10, selected_model % 300];
-                        ed_I = max_I_buf[selected_series % 10, selected_model % 300];
-                        zx_U = min_U_buf[selected_series % 10, selected_model % 300];
-                        textBox_Max_I.Text = System.Convert.ToString(def_I_buf[selected_series % 10, selected_model % 300]);
+                        ed_P = max_P_buf[selected_series % MAXSERIES, selected_model % MAXMODEL];
+                        ed_U = max_U_buf[selected_series % MAXSERIES, selected_model % MAXMODEL];
+                        ed_I = max_I_buf[selected_series % MAXSERIES, selected_model % MAXMODEL];
+                        zx_U = min_U_buf[selected_series % MAXSERIES, selected_model % MAXMODEL];
+                        textBox_Max_I.Text = System.Convert.ToString(def_I_buf[selected_series % MAXSERIES, selected_model % MAXMODEL]);
                         textBox_Max_U.Text = System.Convert.ToString(ed_U);
                         textBox_Max_P.Text = System.Convert.ToString(ed_P);
                     }
@@ -705,15 +705,15 @@ namespace WindowsApplication2 {
 
 			//输出配置
 			//设置恒流点 正照明恒流点*100
-			textBox_Max100_I.Text=System.Convert.ToString(max_I_buf[selected_series%10,selected_model%300]);
-			textBox_Set100_I.Text=System.Convert.ToString(def_I_buf[selected_series%10,selected_model%300]);
+			textBox_Max100_I.Text=System.Convert.ToString(max_I_buf[selected_series%MAXSERIES,selected_model%MAXMODEL]);
+			textBox_Set100_I.Text=System.Convert.ToString(def_I_buf[selected_series%MAXSERIES,selected_model%MAXMODEL]);
 			//最小输出电流
-			textBox_min_value.Text=System.Convert.ToString(min_I_buf[selected_series%10,selected_model%300]);
+			textBox_min_value.Text=System.Convert.ToString(min_I_buf[selected_series%MAXSERIES,selected_model%MAXMODEL]);
 			//关断电流
-			textBox_off_value.Text=System.Convert.ToString(off_I_buf[selected_series%10,selected_model%300]);
-			textBox_on_value.Text=System.Convert.ToString(on_I_buf[selected_series%10,selected_model%300]);
+			textBox_off_value.Text=System.Convert.ToString(off_I_buf[selected_series%MAXSERIES,selected_model%MAXMODEL]);
+			textBox_on_value.Text=System.Convert.ToString(on_I_buf[selected_series%MAXSERIES,selected_model%MAXMODEL]);
 			//OTP报警温度
-			textBox_OTP.Text=System.Convert.ToString(otp_buf[selected_series%10,selected_model%300]);
+			textBox_OTP.Text=System.Convert.ToString(otp_buf[selected_series%MAXSERIES,selected_model%MAXMODEL]);
 
 			// Index 0 is 0--10V, which the frame encodes as 0x01 in byte 74.
 			comboBox_dimming_vol.SelectedIndex=0;	//设置默认调光参数
@@ -721,7 +721,7 @@ namespace WindowsApplication2 {
 			checkBox_enable_opposite.Checked=false;
             numericUpDown1_adaptRefDay.Value = (decimal)7;
 
-			if(off_or_no[selected_series%10,selected_model%300]==0)
+			if(off_or_no[selected_series%MAXSERIES,selected_model%MAXMODEL]==0)
 			{
 				checkBox_output_off_enable.Checked=false;
 			}
@@ -730,7 +730,7 @@ namespace WindowsApplication2 {
 				checkBox_output_off_enable.Checked=true;
 			}
 
-			if(bc_or_no[selected_series%10,selected_model%300]==0)
+			if(bc_or_no[selected_series%MAXSERIES,selected_model%MAXMODEL]==0)
 			{
 				checkBox_enable_xx_compensate.Checked=false;
 			}
@@ -738,7 +738,7 @@ namespace WindowsApplication2 {
 			{
 				checkBox_enable_xx_compensate.Checked=true;
 			}
-			if(dvcc_or_no[selected_series%10,selected_model%300]==0)
+			if(dvcc_or_no[selected_series%MAXSERIES,selected_model%MAXMODEL]==0)
 			{
 				checkBox_enable_DVCC.Checked=false;
 			}

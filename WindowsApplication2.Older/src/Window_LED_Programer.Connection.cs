@@ -44,11 +44,11 @@ namespace WindowsApplication2
 				selected_model = (ushort)comboBox_model.SelectedIndex;
 				// The modulo keeps the table indices below 10 and 300. For example, series 12,
 				// model 5 reads row 2, column 5.
-				ed_P = max_P_buf[comboBox_series.SelectedIndex % 10, comboBox_model.SelectedIndex % 300];
-				ed_U = max_U_buf[comboBox_series.SelectedIndex % 10, comboBox_model.SelectedIndex % 300];
-				ed_I = max_I_buf[comboBox_series.SelectedIndex % 10, comboBox_model.SelectedIndex % 300];
-				zx_U = min_U_buf[comboBox_series.SelectedIndex % 10, comboBox_model.SelectedIndex % 300];
-				textBox_Max_I.Text = Convert.ToString(def_I_buf[comboBox_series.SelectedIndex % 10, comboBox_model.SelectedIndex % 300]);
+				ed_P = max_P_buf[comboBox_series.SelectedIndex % MAXSERIES, comboBox_model.SelectedIndex % MAXMODEL];
+				ed_U = max_U_buf[comboBox_series.SelectedIndex % MAXSERIES, comboBox_model.SelectedIndex % MAXMODEL];
+				ed_I = max_I_buf[comboBox_series.SelectedIndex % MAXSERIES, comboBox_model.SelectedIndex % MAXMODEL];
+				zx_U = min_U_buf[comboBox_series.SelectedIndex % MAXSERIES, comboBox_model.SelectedIndex % MAXMODEL];
+				textBox_Max_I.Text = Convert.ToString(def_I_buf[comboBox_series.SelectedIndex % MAXSERIES, comboBox_model.SelectedIndex % MAXMODEL]);
 			}
 			else
 			{
@@ -79,11 +79,11 @@ namespace WindowsApplication2
 			selected_model = (ushort)comboBox_model.SelectedIndex;
 			try
 			{
-				ed_P = max_P_buf[selected_series % 10, selected_model % 300];
-				ed_U = max_U_buf[selected_series % 10, selected_model % 300];
-				ed_I = max_I_buf[selected_series % 10, selected_model % 300];
-				zx_U = min_U_buf[selected_series % 10, selected_model % 300];
-				textBox_Max_I.Text = Convert.ToString(def_I_buf[selected_series % 10, selected_model % 300]);
+				ed_P = max_P_buf[selected_series % MAXSERIES, selected_model % MAXMODEL];
+				ed_U = max_U_buf[selected_series % MAXSERIES, selected_model % MAXMODEL];
+				ed_I = max_I_buf[selected_series % MAXSERIES, selected_model % MAXMODEL];
+				zx_U = min_U_buf[selected_series % MAXSERIES, selected_model % MAXMODEL];
+				textBox_Max_I.Text = Convert.ToString(def_I_buf[selected_series % MAXSERIES, selected_model % MAXMODEL]);
 				label_text_IUP.Text = string.Concat(new string[]
 				{
 					"I:",
@@ -94,10 +94,10 @@ namespace WindowsApplication2
 					Convert.ToString(ed_P),
 					"W"
 				});
-				textBox_Max100_I.Text = Convert.ToString(max_I_buf[selected_series % 10, selected_model % 300]);
-				textBox_Set100_I.Text = Convert.ToString(def_I_buf[selected_series % 10, selected_model % 300]);
-				textBox_min_value.Text = Convert.ToString(min_I_buf[selected_series % 10, selected_model % 300]);
-				if (off_or_no[selected_series % 10, selected_model % 300] == 0)
+				textBox_Max100_I.Text = Convert.ToString(max_I_buf[selected_series % MAXSERIES, selected_model % MAXMODEL]);
+				textBox_Set100_I.Text = Convert.ToString(def_I_buf[selected_series % MAXSERIES, selected_model % MAXMODEL]);
+				textBox_min_value.Text = Convert.ToString(min_I_buf[selected_series % MAXSERIES, selected_model % MAXMODEL]);
+				if (off_or_no[selected_series % MAXSERIES, selected_model % MAXMODEL] == 0)
 				{
 					checkBox_output_off_enable.Checked = false;
 					panel_on_off.Enabled = false;
@@ -112,7 +112,7 @@ namespace WindowsApplication2
 						panel_on_off.Enabled = true;
 					}
 				}
-				if (bc_or_no[selected_series % 10, selected_model % 300] == 0)
+				if (bc_or_no[selected_series % MAXSERIES, selected_model % MAXMODEL] == 0)
 				{
 					checkBox_enable_xx_compensate.Checked = false;
 				}
@@ -120,7 +120,7 @@ namespace WindowsApplication2
 				{
 					checkBox_enable_xx_compensate.Checked = true;
 				}
-				if (dvcc_or_no[selected_series % 10, selected_model % 300] == 0)
+				if (dvcc_or_no[selected_series % MAXSERIES, selected_model % MAXMODEL] == 0)
 				{
 					checkBox_enable_DVCC.Checked = false;
 				}
@@ -128,9 +128,9 @@ namespace WindowsApplication2
 				{
 					checkBox_enable_DVCC.Checked = true;
 				}
-				textBox_off_value.Text = Convert.ToString(off_I_buf[selected_series % 10, selected_model % 300]);
-				textBox_on_value.Text = Convert.ToString(on_I_buf[selected_series % 10, selected_model % 300]);
-				textBox_OTP.Text = Convert.ToString(otp_buf[selected_series % 10, selected_model % 300]);
+				textBox_off_value.Text = Convert.ToString(off_I_buf[selected_series % MAXSERIES, selected_model % MAXMODEL]);
+				textBox_on_value.Text = Convert.ToString(on_I_buf[selected_series % MAXSERIES, selected_model % MAXMODEL]);
+				textBox_OTP.Text = Convert.ToString(otp_buf[selected_series % MAXSERIES, selected_model % MAXMODEL]);
 			}
 			catch (Exception ex)
 			{

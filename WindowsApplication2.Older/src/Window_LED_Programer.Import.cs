@@ -94,11 +94,11 @@ namespace WindowsApplication2
                                         selected_model = r_buf[4];
                                         comboBox_model.Text = model_buf[selected_series, selected_model];
                                         comboBox_model.SelectedIndex = selected_model;
-                                        ed_P = max_P_buf[selected_series % 10, selected_model % 300];
-                                        ed_U = max_U_buf[selected_series % 10, selected_model % 300];
-                                        ed_I = max_I_buf[selected_series % 10, selected_model % 300];
-                                        zx_U = min_U_buf[selected_series % 10, selected_model % 300];
-                                        textBox_Max_I.Text = Convert.ToString(def_I_buf[selected_series % 10, selected_model % 300]);
+                                        ed_P = max_P_buf[selected_series % MAXSERIES, selected_model % MAXMODEL];
+                                        ed_U = max_U_buf[selected_series % MAXSERIES, selected_model % MAXMODEL];
+                                        ed_I = max_I_buf[selected_series % MAXSERIES, selected_model % MAXMODEL];
+                                        zx_U = min_U_buf[selected_series % MAXSERIES, selected_model % MAXMODEL];
+                                        textBox_Max_I.Text = Convert.ToString(def_I_buf[selected_series % MAXSERIES, selected_model % MAXMODEL]);
                                     }
                                     else//该系列下 无型号
                                     {
@@ -179,7 +179,7 @@ namespace WindowsApplication2
                                 // Each combo box index below is range-checked against its list
                                 // length. An out-of-range byte selects a fixed default index and
                                 // marks the import partial with u = 2.
-                                if (r_buf[7] < 7)
+                                if (r_buf[7] < SOFT_START_VALUE_MAX)
                                 {
                                     comboBox_soft_start_value.SelectedIndex = r_buf[7];
                                 }
@@ -229,7 +229,7 @@ namespace WindowsApplication2
                                     checkBox_output_off_enable.Checked = false;
                                 }
 
-                                if (r_buf[16] < 2)
+                                if (r_buf[16] < DIM_GEAR_MAX)
                                 {
                                     comboBox_DIM_gear.SelectedIndex = r_buf[16];
                                 }
@@ -241,7 +241,7 @@ namespace WindowsApplication2
                                 }
 
                                 //从PWMRATE 字节开始 开始设置组合框
-                                if (r_buf[17] < 9)
+                                if (r_buf[17] < PWM_RATE_MAX)
                                 {
                                     comboBox_PWM_rate.SelectedIndex = r_buf[17];
                                 }
@@ -252,7 +252,7 @@ namespace WindowsApplication2
                                 }
 
 
-                                if (r_buf[18] < 6)
+                                if (r_buf[18] < RESISTANCE_GEAR_MAX)
                                 {
                                     comboBox_resistance_gear.SelectedIndex = r_buf[18];
                                 }
@@ -263,7 +263,7 @@ namespace WindowsApplication2
                                 }
 
 
-                                if (r_buf[19] < 20)
+                                if (r_buf[19] < OFF_VALUE_MAX)
                                 {
 
                                     comboBox_off_value.SelectedIndex = r_buf[19];
@@ -275,7 +275,7 @@ namespace WindowsApplication2
 
                                 }
 
-                                if (r_buf[20] < 20)
+                                if (r_buf[20] < ON_VALUE_MAX)
                                 {
                                     comboBox_on_value.SelectedIndex = r_buf[20];
                                 }
@@ -420,7 +420,7 @@ namespace WindowsApplication2
                                 }
 
 
-                                if (r_buf[45] < 7)
+                                if (r_buf[45] < GRADUAL_CHANGE_MAX)
                                 {
 
                                     comboBox_gradual_change.SelectedIndex = r_buf[45];

@@ -569,7 +569,7 @@ namespace WindowsApplication2
 
 		/// <summary>
 		/// On failure, both currents are restored from the per-series/per-model default tables. The
-		/// % 10 and % 300 keep the indices within those table bounds.
+		/// % MAXSERIES and % MAXMODEL keep the indices within those table bounds.
 		/// </summary>
 		private void textBox_Set100_I_Leave(object sender, EventArgs e)
 		{
@@ -581,10 +581,10 @@ namespace WindowsApplication2
 			catch (Exception ex1)
 			{
 				Exception exception1 = ex1;
-				this.textBox_Max100_I.Text = (Convert.ToString(this.max_I_buf[((int)Math.Round((double)this.selected_series % 10)), ((int)Math.Round((double)this.selected_model % 300))]));
-				this.textBox_Set100_I.Text = (Convert.ToString(this.def_I_buf[((int)Math.Round((double)this.selected_series % 10)), ((int)Math.Round((double)this.selected_model % 300))]));
-				this.I_max = ((float)this.max_I_buf[((int)Math.Round((double)this.selected_series % 10)), ((int)Math.Round((double)this.selected_model % 300))]);
-				this.I_set = ((float)this.def_I_buf[((int)Math.Round((double)this.selected_series % 10)), ((int)Math.Round((double)this.selected_model % 300))]);
+				this.textBox_Max100_I.Text = (Convert.ToString(this.max_I_buf[((int)Math.Round((double)this.selected_series % MAXSERIES)), ((int)Math.Round((double)this.selected_model % MAXMODEL))]));
+				this.textBox_Set100_I.Text = (Convert.ToString(this.def_I_buf[((int)Math.Round((double)this.selected_series % MAXSERIES)), ((int)Math.Round((double)this.selected_model % MAXMODEL))]));
+				this.I_max = ((float)this.max_I_buf[((int)Math.Round((double)this.selected_series % MAXSERIES)), ((int)Math.Round((double)this.selected_model % MAXMODEL))]);
+				this.I_set = ((float)this.def_I_buf[((int)Math.Round((double)this.selected_series % MAXSERIES)), ((int)Math.Round((double)this.selected_model % MAXMODEL))]);
 				MessageBox.Show(exception1.Message);
 			}
 			this.tabPage1.Refresh();
@@ -859,7 +859,7 @@ namespace WindowsApplication2
 			// unchecking always disables them.
 			if ((this.checkBox_update_cut_off_settings.Checked == true))
 			{
-				if ((this.off_or_no[((int)Math.Round((double)this.selected_series % 10)), ((int)Math.Round((double)this.selected_model % 300))] != 0))
+				if ((this.off_or_no[((int)Math.Round((double)this.selected_series % MAXSERIES)), ((int)Math.Round((double)this.selected_model % MAXMODEL))] != 0))
 				{
 					this.panel_on_off.Enabled = true;
 				}

@@ -159,7 +159,7 @@ namespace WindowsApplication2
                 // 32 and the last is unshifted. Example: 0, 0, 0, 0x01, 0x02 give 0x0102 = 258. A
                 // value at or above the chosen series' model_count selects entry 0.
                 driver_model = (((UInt64)read_byte[send_long + 62] << 32) + ((UInt64)read_byte[send_long + 64] << 24) + (UInt64)(read_byte[send_long + 66] << 16) + (UInt64)(read_byte[send_long + 68] << 8) + read_byte[send_long + 70]);
-                if(driver_model<model_count[selected_series % 10])
+                if(driver_model<model_count[selected_series % MAXSERIES])
                     comboBox_model.SelectedIndex = (int)driver_model;
                 else
                     comboBox_model.SelectedIndex = 0;
@@ -167,11 +167,11 @@ namespace WindowsApplication2
 
                 // comboBox_model must be set first. The maximum current here and the set current
                 // below are both looked up by its SelectedIndex.
-                textBox_Max100_I.Text = System.Convert.ToString((max_I_buf[selected_series % 10,comboBox_model.SelectedIndex]));
+                textBox_Max100_I.Text = System.Convert.ToString((max_I_buf[selected_series % MAXSERIES,comboBox_model.SelectedIndex]));
 
                 // The 10-bit setting becomes a ratio of 1023. Example: bytes 0x02, 0x00 give 512,
                 // a ratio of about 0.5005. 0x03, 0xFF give exactly 1.
-                true_current = GetAdjustCurrent((ushort)comboBox_model.SelectedIndex, (float)(I_set_16_data / 1023f), max_I_buf[selected_series % 10, comboBox_model.SelectedIndex]);
+                true_current = GetAdjustCurrent((ushort)comboBox_model.SelectedIndex, (float)(I_set_16_data / 1023f), max_I_buf[selected_series % MAXSERIES, comboBox_model.SelectedIndex]);
 
                  // The cast drops the fraction, so 349.9 shows as 349.
                  textBox_Set100_I.Text =System.Convert.ToString((ushort)true_current);
@@ -723,9 +723,9 @@ namespace WindowsApplication2
                     // applied. When it matches the selection or is out of range, and
                     // flag_connect_configure is 1, the current settings are sent with
                     // send_param_datas(0) instead.
-                    if (comboBox_model.SelectedIndex != ((int)driver_model) && driver_model < model_count[selected_series % 10])
+                    if (comboBox_model.SelectedIndex != ((int)driver_model) && driver_model < model_count[selected_series % MAXSERIES])
                     {
-                        if(driver_model<model_count[selected_series % 10])
+                        if(driver_model<model_count[selected_series % MAXSERIES])
                             comboBox_model.SelectedIndex = (int)driver_model;
                         else
                             comboBox_model.SelectedIndex =0;
@@ -1423,9 +1423,9 @@ namespace WindowsApplication2
                                         }
                                         // Six-byte probe. Its first two bytes match the header the
                                         // reply parser checks, 0x80 and 0x7F.
-                                        sendbyte[0] = 0x80;//---版本号
+                                        sendbyte[0] = HEAD_BYTE1;//---版本号
                                         //------------
-                                        sendbyte[1] = 0x7F;
+                                        sendbyte[1] = HEAD_BYTE2;
                                         sendbyte[2] = 0xA2;
                                         sendbyte[3] = 0x01;
                                         sendbyte[4] = 0xDD;
@@ -1570,7 +1570,7 @@ namespace WindowsApplication2
                             read_num_now++;
                             // The frame header is 0x80, 0x7F, 0xAD, and byte 3 is taken as the
                             // payload length. Anything else drops the frame with a message box.
-                            if (read_byte[0] == 0x80 && read_byte[1] == 0x7F && read_byte[2] == 0xAD)
+                            if (read_byte[0] == HEAD_BYTE1 && read_byte[1] == HEAD_BYTE2 && read_byte[2] == 0xAD)
                             {
                                 String_read_driver_test += " ";//----****************************
                                 String_read_driver_test += System.Convert.ToString(read_byte[0]);//----****************************

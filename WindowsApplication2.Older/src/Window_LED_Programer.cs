@@ -532,16 +532,16 @@ namespace WindowsApplication2
 						if(model_count[this.selected_series] > 0)
 						{
 							this.comboBox_model.SelectedIndex = 0;
-							ed_P = max_P_buf[this.selected_series % 3, this.selected_model % 300];
-							ed_U = max_U_buf[this.selected_series % 3, this.selected_model % 300];
-							ed_I = max_I_buf[this.selected_series % 3, this.selected_model % 300];
-							zx_U = min_U_buf[this.selected_series % 3, this.selected_model % 300];
-							textBox_Max_I.Text = Convert.ToString(def_I_buf[this.selected_series % 10, this.selected_model % 300]);
-							textBox_Max100_I.Text = Convert.ToString(max_I_buf[this.selected_series % 3, this.selected_model % 300]);
-							textBox_Set100_I.Text = Convert.ToString(def_I_buf[this.selected_series % 3, this.selected_model % 300]);		
-							textBox_min_value.Text = Convert.ToString(min_I_buf[this.selected_series % 3, this.selected_model % 300]);
+							ed_P = max_P_buf[this.selected_series % 3, this.selected_model % MAXMODEL];
+							ed_U = max_U_buf[this.selected_series % 3, this.selected_model % MAXMODEL];
+							ed_I = max_I_buf[this.selected_series % 3, this.selected_model % MAXMODEL];
+							zx_U = min_U_buf[this.selected_series % 3, this.selected_model % MAXMODEL];
+							textBox_Max_I.Text = Convert.ToString(def_I_buf[this.selected_series % MAXSERIES, this.selected_model % MAXMODEL]);
+							textBox_Max100_I.Text = Convert.ToString(max_I_buf[this.selected_series % 3, this.selected_model % MAXMODEL]);
+							textBox_Set100_I.Text = Convert.ToString(def_I_buf[this.selected_series % 3, this.selected_model % MAXMODEL]);		
+							textBox_min_value.Text = Convert.ToString(min_I_buf[this.selected_series % 3, this.selected_model % MAXMODEL]);
 
-							if(off_or_no[this.selected_series % 3, this.selected_model % 300] == 0)
+							if(off_or_no[this.selected_series % 3, this.selected_model % MAXMODEL] == 0)
 							{
 								checkBox_output_off_enable.Checked = false;
 							}
@@ -550,7 +550,7 @@ namespace WindowsApplication2
 								checkBox_output_off_enable.Checked = true;
 							}
 							
-							if(bc_or_no[this.selected_series % 3, this.selected_model % 300] == 0)
+							if(bc_or_no[this.selected_series % 3, this.selected_model % MAXMODEL] == 0)
 							{
 								checkBox_enable_xx_compensate.Checked = false;
 							}
@@ -559,7 +559,7 @@ namespace WindowsApplication2
 								checkBox_enable_xx_compensate.Checked = true;
 							}
 							
-							if(dvcc_or_no[this.selected_series % 3, this.selected_model % 300] == 0)
+							if(dvcc_or_no[this.selected_series % 3, this.selected_model % MAXMODEL] == 0)
 							{
 								checkBox_enable_DVCC.Checked = false;
 							}
@@ -568,9 +568,9 @@ namespace WindowsApplication2
 								checkBox_enable_DVCC.Checked = true;
 							}
 							
-							textBox_off_value.Text = Convert.ToString(off_I_buf[this.selected_series % 3, this.selected_model % 300]);
-							textBox_on_value.Text = Convert.ToString(on_I_buf[this.selected_series % 3, this.selected_model % 300]);
-							textBox_OTP.Text = Convert.ToString(otp_buf[this.selected_series % 3, this.selected_model % 300]);
+							textBox_off_value.Text = Convert.ToString(off_I_buf[this.selected_series % 3, this.selected_model % MAXMODEL]);
+							textBox_on_value.Text = Convert.ToString(on_I_buf[this.selected_series % 3, this.selected_model % MAXMODEL]);
+							textBox_OTP.Text = Convert.ToString(otp_buf[this.selected_series % 3, this.selected_model % MAXMODEL]);
 						}
 						else
 						{

@@ -80,11 +80,11 @@ namespace WindowsApplication2
 			{				
 				// Falls back to the selected model's rated and default current. The modulo keeps
 				// both indices inside the table bounds for any selection value.
-				textBox_Max100_I.Text = Convert.ToString(max_I_buf[selected_series%10,selected_model%300]);
-				textBox_Set100_I.Text = Convert.ToString(def_I_buf[selected_series%10,selected_model%300]);
+				textBox_Max100_I.Text = Convert.ToString(max_I_buf[selected_series%MAXSERIES,selected_model%MAXMODEL]);
+				textBox_Set100_I.Text = Convert.ToString(def_I_buf[selected_series%MAXSERIES,selected_model%MAXMODEL]);
 
-				ed_I =max_I_buf[selected_series%10,selected_model%300];
-				sj_I =def_I_buf[selected_series%10,selected_model%300];
+				ed_I =max_I_buf[selected_series%MAXSERIES,selected_model%MAXMODEL];
+				sj_I =def_I_buf[selected_series%MAXSERIES,selected_model%MAXMODEL];
 
 				MessageBox.Show(ex.Message);
 			}
@@ -93,9 +93,9 @@ namespace WindowsApplication2
 			// with the next point.
 			for(i = 1; i <=14; i++)
 			{
-				if(byte_IP[i] > 20)
+				if(byte_IP[i] > BUCHANG_MAX)
 				{
-					byte_IP[i] = 20;
+					byte_IP[i] = BUCHANG_MAX;
 					check_right = false;
 				}
 				// The compensated current sj_I*(1+IP/100) must not exceed the rated current ed_I.
@@ -106,9 +106,9 @@ namespace WindowsApplication2
 					byte_IP[i] = (byte)((ed_I-sj_I)/sj_I*100);
 					check_right = false;
 				}
-				if(byte_KH[i] > 100)
+				if(byte_KH[i] > KH_MAX)
 				{
-					byte_KH[i] = 100;
+					byte_KH[i] = KH_MAX;
 					check_right = false;
 				}
 				// Time values must never decrease along the table. A point earlier than its
