@@ -26,7 +26,7 @@ namespace WindowsApplication2
             ushort val_Isht_int = 0;
             // Import status. 1 means every field was accepted. 2 means the file was applied but
             // some field was out of range, replaced by a default or rejected by
-            // check_SELTATEC_param. 0 means nothing valid was read or an exception occurred. The
+            // check_GSBC_param. 0 means nothing valid was read or an exception occurred. The
             // method returns false only for 0.
             u = 1;
 

@@ -73,7 +73,7 @@ namespace WindowsApplication2
 		public ushort temp_value_cout;
 		public string temp_value_str = "";
 
-		//版本开关及型号范围（代码中无赋值，保持默认值）
+		//版本开关及型号范围
 		public byte bProduceOrUser;
 		public bool bAllFunc;
 		public bool bOsramver;
@@ -199,7 +199,7 @@ namespace WindowsApplication2
 			textBox_file.Text = System.DateTime.Now.ToString("yyyy-MM-dd");
 		}
 
-		//电流校正：文件中没有校正表，电流原样通过
+		//电流校正：没有校正表，电流原样通过
 		public void int_adjust_current()
 		{
 		}
