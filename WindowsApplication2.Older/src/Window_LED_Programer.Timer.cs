@@ -18,11 +18,11 @@ namespace WindowsApplication2
             string c_str = "COM1";
             byte[] sendbyte = new byte[16];
             byte temp = 0;
-            byte temp002 = 0;
+            byte temp_field = 0;
             ushort temp_check=0;///校验
             byte bOnLineNum=0;
-            byte template_out_voltage_curve_mode_num=0;
-            byte template_low_voltage_value=0;
+            byte sum_read=0;
+            byte sum_calc=0;
             UInt32 long_work_time=0;
             if (flag_count_paint_time_curve > 0)
             {
@@ -318,15 +318,15 @@ namespace WindowsApplication2
                     // two bits count quarter hours. Example: 0x5E = 94 gives hour 23, quarter 2,
                     // shown as "23:30". 0x1C gives "07:00".
                     temp = read_byte[send_long + 132];
-                    temp002 = (byte)(temp >> 2);
+                    temp_field = (byte)(temp >> 2);
                     comboBox_MiddTime.Text = "";
-                    if (temp002 < 10)
+                    if (temp_field < 10)
                     {
-                        comboBox_MiddTime.Text += "0" + System.Convert.ToString(temp002) + ":";
+                        comboBox_MiddTime.Text += "0" + System.Convert.ToString(temp_field) + ":";
                     }
                     else
                     {
-                        comboBox_MiddTime.Text += System.Convert.ToString(temp002) + ":";
+                        comboBox_MiddTime.Text += System.Convert.ToString(temp_field) + ":";
                     }
                     if ((byte)(temp & 0x03) == 0)
                         comboBox_MiddTime.Text += "00";
@@ -339,12 +339,12 @@ namespace WindowsApplication2
                 if (read_byte[send_long + 134] != 0xFF)
                 {
                     temp = read_byte[send_long + 134];
-                    temp002 = (byte)(temp & 0x0F);
+                    temp_field = (byte)(temp & 0x0F);
                     comboBox_initrailTime_Hour.Text = System.Convert.ToString((byte)((((temp & 0xF0) >> 4) + 7)));
-                    if (temp002 == 0)
+                    if (temp_field == 0)
                         comboBox_initrailTime_Minute.Text = "00";
                     else
-                        comboBox_initrailTime_Minute.Text = System.Convert.ToString(temp002 * 5);
+                        comboBox_initrailTime_Minute.Text = System.Convert.ToString(temp_field * 5);
                 }
                 // Only the first byte is tested for 0xFF. The two bytes form a big-endian minute
                 // count. Example: 0x01, 0x2C = 300 minutes, shown as "5h 0m".
@@ -1625,8 +1625,8 @@ namespace WindowsApplication2
                                         }
 
                                         flag_read_ok = 0;//----****************************
-                                        template_low_voltage_value = 0;
-                                        template_out_voltage_curve_mode_num = (byte)read_byte[read_long + 4]; ;
+                                        sum_calc = 0;
+                                        sum_read = (byte)read_byte[read_long + 4]; ;
                                         // Checksum: the read_long payload bytes from read_byte[4]
                                         // on, plus read_long itself, are summed in a byte, so the
                                         // total wraps modulo 256. The result must equal the byte
@@ -1635,10 +1635,10 @@ namespace WindowsApplication2
                                         // 0x104, kept as 0x04, so read_byte[24] must be 0x04.
                                         for (index_write = 0; index_write < read_long; index_write++)
                                         {
-                                            template_low_voltage_value += read_byte[index_write + 4];
+                                            sum_calc += read_byte[index_write + 4];
                                         }
-                                        template_low_voltage_value += read_long;
-                                        if (template_low_voltage_value == template_out_voltage_curve_mode_num)
+                                        sum_calc += read_long;
+                                        if (sum_calc == sum_read)
                                         {
                                             flag_read_ok = 1;//----****************************
                                             time1_count = 0;
