@@ -225,10 +225,10 @@ namespace WindowsApplication2
 		}
 		public void paint_tabPage1_curve()
 		{
-			double num1 = (0.0);
-			ushort num3 = (ushort)0;
+			double px_per_volt = (0.0);
+			ushort y_vmax = (ushort)0;
 			ushort num5 = (ushort)0;
-			ushort num6 = (ushort)0;
+			ushort x_iset = (ushort)0;
 			Graphics graphics1 = this.tabPage1.CreateGraphics();
 			Pen pen1 = new Pen(Color.CadetBlue);
 			Pen pen2 = new Pen(Color.Red, (float)2);
@@ -284,52 +284,52 @@ namespace WindowsApplication2
 			// Pixels per volt. The 230-pixel axis spans ed_U rounded up to the next hundred volts;
 			// for example, ed_U = 54 gives (ushort)1.54 = 1, so 2.3 px/V over a 100 V scale, and
 			// ed_U = 150 gives 2, so 1.15 px/V over 200 V.
-			num1 = 2.3 / (ushort)(this.ed_U / 100f + 1f);
-			num3 = (ushort)(260 - (int)(num1 * this.ed_U));
-			num5 = (ushort)(260 - (int)(num1 * this.zx_U));
+			px_per_volt = 2.3 / (ushort)(this.ed_U / 100f + 1f);
+			y_vmax = (ushort)(260 - (int)(px_per_volt * this.ed_U));
+			num5 = (ushort)(260 - (int)(px_per_volt * this.zx_U));
 			pen3.DashStyle = DashStyle.Dash;
 			// X positions are 35 + 330 × fraction of full current, and P_min_value is a percent.
 			// The upper dashed line ends where constant power meets ed_U, at current ed_P/ed_U in
 			// amps over ed_I in amps.
-			graphics1.DrawLine(pen3, (float)(35 + (int)(330 * this.P_min_value * 0.01)), (float)num3, 35f + 330f * (this.ed_P / this.ed_U) / (this.ed_I / 1000f), (float)num3);
+			graphics1.DrawLine(pen3, (float)(35 + (int)(330 * this.P_min_value * 0.01)), (float)y_vmax, 35f + 330f * (this.ed_P / this.ed_U) / (this.ed_I / 1000f), (float)y_vmax);
 			graphics1.DrawLine(pen3, 35 + (int)(330 * this.P_min_value * 0.01), (int)num5, 365, (int)num5);
-			int num10 = 365;
+			int x_right = 365;
 			// Y of the voltage at which the constant-power curve reaches rated current ed_I (in
 			// mA, hence /1000). For example, ed_P = 40 and ed_I = 1000 give 40 V.
-			int num11 = 260 - (int)(num1 * (this.ed_P / (this.ed_I / 1000f)));
-			// Holds at most 230 samples, so ed_U - num13 must stay below 230.
-			int[,] num12 = new int[2, 230];
-			// The curve is sampled at 1 V steps from ed_U down to num13. Each step holds the
+			int y_rated = 260 - (int)(px_per_volt * (this.ed_P / (this.ed_I / 1000f)));
+			// Holds at most 230 samples, so ed_U - u_low must stay below 230.
+			int[,] u_samples = new int[2, 230];
+			// The curve is sampled at 1 V steps from ed_U down to u_low. Each step holds the
 			// voltage in row 0 and the current in mA (P/V × 1000) in row 1. With ed_U = 54 and
-			// num13 = 40 that is 14 samples, plus the closing point.
-			int num13 = (int)(this.ed_P / (this.ed_I / 1000f));
-			int num14 = (int)this.ed_U;
-			int num17 = num14 - num13;
-			int num18 = 0;
-			for (num18 = 0; num18 < num17; num18++)
+			// u_low = 40 that is 14 samples, plus the closing point.
+			int u_low = (int)(this.ed_P / (this.ed_I / 1000f));
+			int u_high = (int)this.ed_U;
+			int sample_count = u_high - u_low;
+			int sample_i = 0;
+			for (sample_i = 0; sample_i < sample_count; sample_i++)
 			{
-				num12[0, num18] = num14 - num18;
+				u_samples[0, sample_i] = u_high - sample_i;
 				// Skipping non-positive voltages avoids a division by zero; such samples keep a
 				// current of 0.
-				if ((num12[0, num18] > 0))
+				if ((u_samples[0, sample_i] > 0))
 				{
-					num12[1, num18] = (int)(this.ed_P / num12[0, num18] * 1000f);
+					u_samples[1, sample_i] = (int)(this.ed_P / u_samples[0, sample_i] * 1000f);
 				}
 			}
-			Point[] myArray1 = new Point[num17 + 1];
-			num18 = 0;
-			for (num18 = 0; num18 < num17; num18++)
+			Point[] curve_points = new Point[sample_count + 1];
+			sample_i = 0;
+			for (sample_i = 0; sample_i < sample_count; sample_i++)
 			{
-				myArray1[num18] = new Point(35 + (int)(330f / this.ed_I * num12[1, num18]), 260 - (int)(num1 * num12[0, num18]));
+				curve_points[sample_i] = new Point(35 + (int)(330f / this.ed_I * u_samples[1, sample_i]), 260 - (int)(px_per_volt * u_samples[0, sample_i]));
 			}
 			// The last point is pinned to the right edge at the rated-current voltage, so the
 			// curve always ends on x = 365.
-			myArray1[num17] = new Point(num10, num11);
+			curve_points[sample_count] = new Point(x_right, y_rated);
 			pen2.DashStyle = DashStyle.Dash;
 			// DrawCurve needs more than two points here; with fewer, only the legend is drawn.
-			if ((myArray1.Length > 2))
+			if ((curve_points.Length > 2))
 			{
-				graphics1.DrawCurve(pen2, myArray1);
+				graphics1.DrawCurve(pen2, curve_points);
 			}
 			graphics1.DrawLine(pen2, 100, 296, 126, 296);
 			// The work-area legend and fill use orange when bOsramver is set, and blue otherwise.
@@ -356,17 +356,17 @@ namespace WindowsApplication2
 				this.CurrentPowerLab.Text = "恒功率曲线";
 				this.setILabel.Text = "编程工作区域";
 			}
-			graphics1.DrawLine(pen3, 365, (int)num5, 365, 260 - (int)(num1 * (this.ed_P / (this.ed_I / 1000f))));
-			graphics1.DrawLine(pen3, 35 + (int)(330 * this.P_min_value * 0.01), (int)num3, 35 + (int)(330 * this.P_min_value * 0.01), (int)num5);
+			graphics1.DrawLine(pen3, 365, (int)num5, 365, 260 - (int)(px_per_volt * (this.ed_P / (this.ed_I / 1000f))));
+			graphics1.DrawLine(pen3, 35 + (int)(330 * this.P_min_value * 0.01), (int)y_vmax, 35 + (int)(330 * this.P_min_value * 0.01), (int)num5);
 			// When the set current is a small share of I_max, the Vmax label moves inside the area
 			// so it does not clash with the left-hand labels.
 			if ((this.I_set / this.I_max > 0.3))
 			{
-				this.VMax.Location = new Point(35 + (int)(330 * this.P_min_value * 0.01), num3 - 15);
+				this.VMax.Location = new Point(35 + (int)(330 * this.P_min_value * 0.01), y_vmax - 15);
 			}
 			else
 			{
-				this.VMax.Location = new Point(35 + (int)(330 * this.P_min_value * 0.01 + 2d), num3 + 2);
+				this.VMax.Location = new Point(35 + (int)(330 * this.P_min_value * 0.01 + 2d), y_vmax + 2);
 			}
 			this.VMax.Text = ("Vmax=" + Convert.ToString(this.ed_U) + "V");
 			this.VMin.Location = new Point(35 + (int)(330 * this.P_min_value * 0.01), num5 + 4);
@@ -389,26 +389,26 @@ namespace WindowsApplication2
 				// percent of I_max and I_max.
 				if (((this.I_set <= this.I_max) && (this.I_set >= (this.P_min_value * 0.01 * this.I_max))))
 				{
-					num6 = (ushort)(35f + 330f * this.I_set / this.I_max);
-					int num19 = 260 - (int)(num1 * this.ed_P / (this.I_set / 1000f));
+					x_iset = (ushort)(35f + 330f * this.I_set / this.I_max);
+					int y_iset = 260 - (int)(px_per_volt * this.ed_P / (this.I_set / 1000f));
 					pen2.Color = Color.RoyalBlue;
 					pen2.DashStyle = DashStyle.Solid;
 					// If constant power at I_set would need more than ed_U, the voltage is capped
 					// at ed_U. The point then sits on the Vmax line; otherwise it sits on the
-					// constant-power curve at num19.
+					// constant-power curve at y_iset.
 					if ((this.ed_U < this.ed_P / (this.I_set / 1000f)))
 					{
-						this.label_SetValue.Location = new Point(num6 - 8, num3 - 20);
+						this.label_SetValue.Location = new Point(x_iset - 8, y_vmax - 20);
 						this.label_SetValue.BackColor = Color.Transparent;
 						this.label_SetValue.Width = 135;
 						this.label_SetValue.Height = 15;
 						this.label_SetValue.Text = ("(" + Convert.ToString((int)this.ed_U) + "V max @ Iset " + Convert.ToString((int)this.I_set) + "mA)");
-						graphics1.DrawEllipse(pen2, num6 - 2, num3 - 2, 4, 4);
+						graphics1.DrawEllipse(pen2, x_iset - 2, y_vmax - 2, 4, 4);
 						// Width and height must both be positive before the gradient brush is
 						// built, so an empty area draws nothing.
-						if (((num6 - (35 + (int)(330 * this.P_min_value * 0.01))) > 0) && ((num5 - num3) > 0))
+						if (((x_iset - (35 + (int)(330 * this.P_min_value * 0.01))) > 0) && ((num5 - y_vmax) > 0))
 						{
-							Rectangle rectangle1 = new Rectangle(35 + (int)(330 * this.P_min_value * 0.01), (int)num3, num6 - (35 + (int)(330 * this.P_min_value * 0.01)), num5 - num3);
+							Rectangle rectangle1 = new Rectangle(35 + (int)(330 * this.P_min_value * 0.01), (int)y_vmax, x_iset - (35 + (int)(330 * this.P_min_value * 0.01)), num5 - y_vmax);
 							if ((this.bOsramver))
 							{
 								LinearGradientBrush gradientBrush1 = new LinearGradientBrush(rectangle1, Color.PeachPuff, Color.DarkOrange, LinearGradientMode.Horizontal);
@@ -425,19 +425,19 @@ namespace WindowsApplication2
 					}
 					else
 					{
-						this.label_SetValue.Location = new Point(num6 - 1, num19 - 30);
+						this.label_SetValue.Location = new Point(x_iset - 1, y_iset - 30);
 						this.label_SetValue.BackColor = Color.Transparent;
 						// Adding 0.5 before truncating rounds the shown voltage; 38.5 V displays
 						// as 39.
 						this.label_SetValue.Text = ("(" + Convert.ToString((int)(this.ed_P / (this.I_set / 1000f) + 0.5)) + "V max @\n Iset " + Convert.ToString((int)this.I_set) + "mA)");
 						this.label_SetValue.Width = 85;
 						this.label_SetValue.Height = 30;
-						graphics1.DrawEllipse(pen2, num6 - 2, num19 - 2, 4, 4);
+						graphics1.DrawEllipse(pen2, x_iset - 2, y_iset - 2, 4, 4);
 						// Same positivity guard as the capped case, but measured from the curve
 						// point down to Vmin.
-						if (((num6 - (35 + (int)(330 * this.P_min_value * 0.01))) > 0) && ((num5 - num19) > 0))
+						if (((x_iset - (35 + (int)(330 * this.P_min_value * 0.01))) > 0) && ((num5 - y_iset) > 0))
 						{
-							Rectangle rectangle2 = new Rectangle(35 + (int)(330 * this.P_min_value * 0.01), num19, num6 - (35 + (int)(330 * this.P_min_value * 0.01)), num5 - num19);
+							Rectangle rectangle2 = new Rectangle(35 + (int)(330 * this.P_min_value * 0.01), y_iset, x_iset - (35 + (int)(330 * this.P_min_value * 0.01)), num5 - y_iset);
 							if ((this.bOsramver))
 							{
 								LinearGradientBrush gradientBrush3 = new LinearGradientBrush(rectangle2, Color.PeachPuff, Color.DarkOrange, LinearGradientMode.Horizontal);
