@@ -410,19 +410,19 @@ namespace WindowsApplication2 {
 							check=0;
 							for(i=0;i<86;i+=1)
 							{
-								check+=(byte)newData[i];
+								check+=newData[i];
 							}
 							//电阻校正值
 							for(count=0;count<14;count++)
 							{	   
 								newData[86+count*4]=byte_KH[count+1];
-								check+=(byte)newData[86+count*4];
+								check+=newData[86+count*4];
 								newData[87+(count)*4]=0xFF;
-								check+=(byte)newData[87+count*4];
+								check+=newData[87+count*4];
 								newData[88+count*4]=byte_IP[count+1];
-								check+=(byte)newData[88+count*4];
+								check+=newData[88+count*4];
 								newData[89+count*4]=0xFF;
-								check+=(byte)newData[89+count*4];
+								check+=newData[89+count*4];
 							}
 							if(checkBox_set_compensate.Checked==true)
 							{
@@ -522,7 +522,7 @@ namespace WindowsApplication2 {
 									newData[142+count]=0xFE;
 								}
 
-								check+=(byte)newData[142+count];
+								check+=newData[142+count];
 							}
 
 							newData[166]=check;
@@ -545,7 +545,7 @@ namespace WindowsApplication2 {
 								{
 									send_long  = 167;
 									flag_send=9;  				//标记为发送数组一
-									serialPort1.Write(newData,0,(int)send_long);
+									serialPort1.Write(newData,0,send_long);
 								}
 								else if(flag_data_type==1)  //数组二
 								{
@@ -561,11 +561,11 @@ namespace WindowsApplication2 {
 										newData1[count]=newData[count*2];
 										check+=newData1[count];
 									}
-									newData1[count]=(byte)check;
+									newData1[count]=check;
 
 									send_long = 84;
 									flag_send=13;				//标记为发送数组二
-									serialPort1.Write(newData1,0,(int)send_long);
+									serialPort1.Write(newData1,0,send_long);
 								}
 								// Reply tracking is reset for the new frame: read_long 4 (set
 								// above) and command byte 0x49. This also runs when flag_data_type
@@ -632,13 +632,13 @@ namespace WindowsApplication2 {
 
             if (series_count > 0)
             {
-                comboBox_series.SelectedIndex = (int)selected_series;
+                comboBox_series.SelectedIndex = selected_series;
 
                 // With no models, ed_I, ed_U and ed_P are zeroed, so protection_defaults_Click
                 // then derives a protection voltage of 0.
                 if (model_count[selected_series % MAXSERIES] > 0)
                 {
-                    comboBox_model.SelectedIndex = (int)selected_model;
+                    comboBox_model.SelectedIndex = selected_model;
                     try
                     {
                         // Indices are taken modulo 10 and 300. Any exception here is only shown,

@@ -18,7 +18,7 @@ namespace WindowsApplication2
 			{
 				for (ushort modelIndex = 0; modelIndex < model_count[comboBox_series.SelectedIndex]; modelIndex += 1)
 				{
-					comboBox_model.Items.Add(model_buf[comboBox_series.SelectedIndex, (int)modelIndex]);
+					comboBox_model.Items.Add(model_buf[comboBox_series.SelectedIndex, modelIndex]);
 				}
 				if (flag_read_ok == 7)
 				{
@@ -26,10 +26,10 @@ namespace WindowsApplication2
 					// The low 5 bits of read_byte[4] hold the stored model index (0..31). It is
 					// used only if that series has such a model, and flag_read_ok moves from 7 to
 					// 8 so it is applied only once.
-					byte savedModel = (byte)((int)read_byte[4] & 0x1F);
+					byte savedModel = (byte)(read_byte[4] & 0x1F);
 					if (savedModel < model_count[comboBox_series.SelectedIndex])
 					{
-						comboBox_model.SelectedIndex = (int)savedModel;
+						comboBox_model.SelectedIndex = savedModel;
 					}
 					else
 					{
@@ -273,7 +273,7 @@ namespace WindowsApplication2
 				try
 				{
 					com_count_now -= 1;
-					comboBox_com.SelectedIndex = (int)com_count_now;
+					comboBox_com.SelectedIndex = com_count_now;
 					serialPort1.PortName = comboBox_com.Text;
 					serialPort1.Open();
 				}
@@ -311,7 +311,7 @@ namespace WindowsApplication2
 					// goes in frame[14]. That makes the frame 15 bytes, which matches send_long.
 					for (byte i = 0; i <= 13; i += 1)
 					{
-						sum += frame[(int)i];
+						sum += frame[i];
 					}
 					frame[14] = sum;
 					// Stale input is dropped before sending, so the reply length count starts from
@@ -329,7 +329,7 @@ namespace WindowsApplication2
 					read_num_now = 0;
 					command_byte = 76;
 					read_time_out = 35;
-					serialPort1.Write(frame, 0, (int)send_long);
+					serialPort1.Write(frame, 0, send_long);
 					return;
 				}
 			}
@@ -374,13 +374,13 @@ namespace WindowsApplication2
 					flag_read_ok = 0;
 					return;
 				}
-				if ((int)bytesAvailable >= (int)read_long && flag_send == 13)
+				if (bytesAvailable >= read_long && flag_send == 13)
 				{
 					flag_send = 0;
 					flag_read_ok = 0;
 					try
 					{
-						serialPort1.Read(read_byte, 0, (int)read_long);
+						serialPort1.Read(read_byte, 0, read_long);
 					}
 					catch (Exception ex2)
 					{
@@ -405,7 +405,7 @@ namespace WindowsApplication2
 						return;
 					}
 				}
-				if ((int)bytesAvailable >= (int)send_long + (int)read_long && flag_send == 9)
+				if (bytesAvailable >= send_long + read_long && flag_send == 9)
 				{
 					flag_send = 0;
 					flag_read_ok = 0;
@@ -415,19 +415,19 @@ namespace WindowsApplication2
 						// read_byte are skipped, and the reply is taken to start at
 						// read_byte[send_long], so send_long + read_long bytes must be buffered
 						// before anything is read.
-						serialPort1.Read(read_byte, 0, (int)send_long + (int)read_long);
+						serialPort1.Read(read_byte, 0, send_long + read_long);
 					}
 					catch (Exception ex4)
 					{
 						MessageBox.Show(ex4.Message + " 串口读取3");
 					}
-					if (read_byte[(int)send_long] == 79 && read_byte[send_long + 2] == 75)
+					if (read_byte[send_long] == 79 && read_byte[send_long + 2] == 75)
 					{
 						flag_read_ok = 4;
 					}
 					else
 					{
-						if (read_byte[(int)send_long] == 204 && read_byte[send_long + 2] == 51)
+						if (read_byte[send_long] == 204 && read_byte[send_long + 2] == 51)
 						{
 							flag_read_ok = 12;
 						}
@@ -447,13 +447,13 @@ namespace WindowsApplication2
 						return;
 					}
 				}
-				if ((int)bytesAvailable >= (int)send_long + (int)read_long && flag_send == 10)
+				if (bytesAvailable >= send_long + read_long && flag_send == 10)
 				{
 					flag_send = 0;
 					flag_read_ok = 0;
 					try
 					{
-						serialPort1.Read(read_byte, 0, (int)send_long + (int)read_long);
+						serialPort1.Read(read_byte, 0, send_long + read_long);
 					}
 					catch (Exception ex6)
 					{
@@ -466,7 +466,7 @@ namespace WindowsApplication2
 					index = send_long;
 					while (index < send_long + read_long - 1)
 					{
-						sum += read_byte[(int)index];
+						sum += read_byte[index];
 						index += 1;
 					}
 					if (sum == checksum || checksum == 165)
@@ -488,13 +488,13 @@ namespace WindowsApplication2
 						return;
 					}
 				}
-				if ((int)bytesAvailable >= (int)send_long + (int)read_long && flag_send == 12)
+				if (bytesAvailable >= send_long + read_long && flag_send == 12)
 				{
 					flag_send = 0;
 					flag_read_ok = 0;
 					try
 					{
-						serialPort1.Read(read_byte, 0, (int)send_long + (int)read_long);
+						serialPort1.Read(read_byte, 0, send_long + read_long);
 					}
 					catch (Exception ex8)
 					{
@@ -505,7 +505,7 @@ namespace WindowsApplication2
 					index = send_long;
 					while (index < send_long + read_long - 1)
 					{
-						sum += read_byte[(int)index];
+						sum += read_byte[index];
 						index += 1;
 					}
 					if (sum == checksum)
@@ -527,13 +527,13 @@ namespace WindowsApplication2
 						return;
 					}
 				}
-				if ((int)bytesAvailable >= (int)send_long + (int)read_long && flag_send == 11)
+				if (bytesAvailable >= send_long + read_long && flag_send == 11)
 				{
 					flag_send = 0;
 					flag_read_ok = 0;
 					try
 					{
-						serialPort1.Read(read_byte, 0, (int)send_long + (int)read_long);
+						serialPort1.Read(read_byte, 0, send_long + read_long);
 					}
 					catch (Exception ex10)
 					{
@@ -545,10 +545,10 @@ namespace WindowsApplication2
 					index = send_long;
 					while (index < send_long + read_long - 1)
 					{
-						sum += read_byte[(int)index];
+						sum += read_byte[index];
 						index += 1;
 					}
-					if (sum == checksum && read_byte[(int)send_long] == 76)
+					if (sum == checksum && read_byte[send_long] == 76)
 					{
 						flag_read_ok = 5;
 					}
@@ -623,7 +623,7 @@ namespace WindowsApplication2
 					sum = 0;
 					for (byte i = 0; i <= 13; i += 1)
 					{
-						sum += frame[(int)i];
+						sum += frame[i];
 					}
 					frame[14] = sum;
 					// Only one request may be outstanding, and flag_send 0 means idle.
@@ -642,7 +642,7 @@ namespace WindowsApplication2
 						read_num_now = 0;
 						command_byte = 82;
 						read_time_out = 50;
-						serialPort1.Write(frame, 0, (int)send_long);
+						serialPort1.Write(frame, 0, send_long);
 					}
 					else
 					{
@@ -802,7 +802,7 @@ namespace WindowsApplication2
 			}
 			// I_set must be at least P_min_value percent of the rated current. For example, rated
 			// 1.4 A with 10 gives 0.14 A.
-			if (I_set < ed_I * (float)P_min_value * 0.01)
+			if (I_set < ed_I * P_min_value * 0.01)
 			{
 				if (flag_language == 0)
 				{
@@ -840,7 +840,7 @@ namespace WindowsApplication2
 			}
 			// ed_I is 0 when the series has no models or the model lookup failed, so no driver
 			// model has been chosen.
-			if ((double)ed_I == 0.0)
+			if (ed_I == 0.0)
 			{
 				if (flag_language == 0)
 				{

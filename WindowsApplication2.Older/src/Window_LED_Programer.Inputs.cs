@@ -226,21 +226,21 @@ namespace WindowsApplication2
 		public void paint_tabPage1_curve()
 		{
 			double px_per_volt = (0.0);
-			ushort y_vmax = (ushort)0;
-			ushort num5 = (ushort)0;
-			ushort x_iset = (ushort)0;
+			ushort y_vmax = 0;
+			ushort num5 = 0;
+			ushort x_iset = 0;
 			Graphics graphics1 = this.tabPage1.CreateGraphics();
 			Pen pen1 = new Pen(Color.CadetBlue);
-			Pen pen2 = new Pen(Color.Red, (float)2);
-			Pen pen3 = new Pen(Color.Gray, (float)2);
+			Pen pen2 = new Pen(Color.Red, 2);
+			Pen pen3 = new Pen(Color.Gray, 2);
 			pen1.DashStyle = DashStyle.DashDot;
-			ushort num7 = (ushort)0;
+			ushort num7 = 0;
 			// 11 grid lines each way. Columns are 33 px apart across the 330-pixel current axis (x
 			// 35..365), and rows are 23 px apart across the 230-pixel voltage axis (y 30..260).
 			for (num7 = 0; num7 <= 10; num7++)
 			{
-				graphics1.DrawLine(pen1, (int)(35 + num7 * 33), 30, (int)(35 + num7 * 33), 260);
-				graphics1.DrawLine(pen1, 35, (int)(30 + num7 * 23), 365, (int)(30 + num7 * 23));
+				graphics1.DrawLine(pen1, 35 + num7 * 33, 30, 35 + num7 * 33, 260);
+				graphics1.DrawLine(pen1, 35, 30 + num7 * 23, 365, 30 + num7 * 23);
 			}
 			pen1.DashStyle = DashStyle.Solid;
 			pen1.Color = Color.CadetBlue;
@@ -456,8 +456,7 @@ namespace WindowsApplication2
 			}
 			catch (Exception ex2)
 			{
-				Exception exception2 = ex2;
-				MessageBox.Show(exception2.Message);
+				MessageBox.Show(ex2.Message);
 			}
 			pen1.Dispose();
 			pen2.Dispose();
@@ -531,7 +530,7 @@ namespace WindowsApplication2
 			{
 				this.I_set = 0f;
 			}
-			if (((double)this.I_set > (double)this.I_max))
+			if ((this.I_set > this.I_max))
 			{
 				this.sj_I = this.I_max;
 				this.textBox_Set100_I.Text = this.textBox_Max100_I.Text;
@@ -583,8 +582,8 @@ namespace WindowsApplication2
 				Exception exception1 = ex1;
 				this.textBox_Max100_I.Text = (Convert.ToString(this.max_I_buf[((int)Math.Round((double)this.selected_series % MAXSERIES)), ((int)Math.Round((double)this.selected_model % MAXMODEL))]));
 				this.textBox_Set100_I.Text = (Convert.ToString(this.def_I_buf[((int)Math.Round((double)this.selected_series % MAXSERIES)), ((int)Math.Round((double)this.selected_model % MAXMODEL))]));
-				this.I_max = ((float)this.max_I_buf[((int)Math.Round((double)this.selected_series % MAXSERIES)), ((int)Math.Round((double)this.selected_model % MAXMODEL))]);
-				this.I_set = ((float)this.def_I_buf[((int)Math.Round((double)this.selected_series % MAXSERIES)), ((int)Math.Round((double)this.selected_model % MAXMODEL))]);
+				this.I_max = (this.max_I_buf[((int)Math.Round((double)this.selected_series % MAXSERIES)), ((int)Math.Round((double)this.selected_model % MAXMODEL))]);
+				this.I_set = (this.def_I_buf[((int)Math.Round((double)this.selected_series % MAXSERIES)), ((int)Math.Round((double)this.selected_model % MAXMODEL))]);
 				MessageBox.Show(exception1.Message);
 			}
 			this.tabPage1.Refresh();
@@ -601,7 +600,7 @@ namespace WindowsApplication2
 				this.Value_OTP = Convert.ToByte(this.textBox_OTP.Text);
 				if ((((this.Value_OTP > 120) || (this.Value_OTP < 50))))
 				{
-					this.Value_OTP = (byte)90;
+					this.Value_OTP = 90;
 					this.textBox_OTP.Text = ("90");
 				}
 			}
@@ -609,7 +608,7 @@ namespace WindowsApplication2
 			{
 				Exception exception1 = ex1;
 				this.textBox_OTP.Text = ("90");
-				this.Value_OTP = (byte)90;
+				this.Value_OTP = 90;
 				MessageBox.Show(exception1.Message);
 			}
 		}
@@ -627,19 +626,19 @@ namespace WindowsApplication2
 				{
 					if (this.serialPort1.IsOpen)
 					{
-						byte num1 = (byte)0;
-						txBuffer1[0] = (byte)77;
-						txBuffer1[1] = (byte)255;
-						txBuffer1[2] = (byte)79;
-						txBuffer1[3] = (byte)255;
-						txBuffer1[4] = (byte)83;
-						txBuffer1[5] = (byte)255;
-						txBuffer1[6] = (byte)79;
-						txBuffer1[7] = (byte)255;
-						txBuffer1[8] = (byte)84;
-						txBuffer1[9] = (byte)255;
-						num1 = (byte)0;
-						byte num2 = (byte)0;
+						byte num1 = 0;
+						txBuffer1[0] = 77;
+						txBuffer1[1] = 255;
+						txBuffer1[2] = 79;
+						txBuffer1[3] = 255;
+						txBuffer1[4] = 83;
+						txBuffer1[5] = 255;
+						txBuffer1[6] = 79;
+						txBuffer1[7] = 255;
+						txBuffer1[8] = 84;
+						txBuffer1[9] = 255;
+						num1 = 0;
+						byte num2 = 0;
 						do
 						{
 							num1 = (byte)(num1 + txBuffer1[num2]);
@@ -684,8 +683,7 @@ namespace WindowsApplication2
 				}
 				catch (Exception ex1)
 				{
-					Exception exception1 = ex1;
-					MessageBox.Show((exception1.Message + "  读取驱动失败"));
+					MessageBox.Show((ex1.Message + "  读取驱动失败"));
 				}
 			}
 		}
@@ -739,7 +737,7 @@ namespace WindowsApplication2
 				// 2; for example, off 50 gives on 52, which is the top of the turn-on range.
 				if (((this.P_off_value >= this.P_on_value) || ((this.P_off_value < this.P_on_value) && ((this.P_on_value - this.P_off_value) < 2))))
 				{
-					this.P_on_value = ((byte)(((ulong)this.P_off_value + (ulong)2) & (ulong)0xff));
+					this.P_on_value = ((byte)((this.P_off_value + 2) & 0xff));
 					this.textBox_on_value.Text = (Convert.ToString(this.P_on_value));
 				}
 			}
@@ -767,7 +765,7 @@ namespace WindowsApplication2
 				}
 				if (((this.P_off_value >= this.P_on_value) || ((this.P_off_value < this.P_on_value) && ((this.P_on_value - this.P_off_value) < 2))))
 				{
-					this.P_on_value = ((byte)(((ulong)this.P_off_value + (ulong)2) & (ulong)0xff));
+					this.P_on_value = ((byte)((this.P_off_value + 2) & 0xff));
 					this.textBox_on_value.Text = (Convert.ToString(this.P_on_value));
 				}
 			}
@@ -792,7 +790,7 @@ namespace WindowsApplication2
 				this.Value_OTP = Convert.ToByte(this.textBox_OTP.Text);
 				if ((((this.Value_OTP > 120) || (this.Value_OTP < 50))))
 				{
-					this.Value_OTP = (byte)90;
+					this.Value_OTP = 90;
 					this.textBox_OTP.Text = ("90");
 				}
 			}
@@ -800,7 +798,7 @@ namespace WindowsApplication2
 			{
 				Exception exception1 = ex1;
 				this.textBox_OTP.Text = ("90");
-				this.Value_OTP = (byte)90;
+				this.Value_OTP = 90;
 				MessageBox.Show(exception1.Message);
 			}
 		}
@@ -912,8 +910,7 @@ namespace WindowsApplication2
 				}
 				catch (Exception ex1)
 				{
-					Exception exception1 = ex1;
-					MessageBox.Show(exception1.Message);
+					MessageBox.Show(ex1.Message);
 				}
 				// The UI is switched only if the port really opened. A failed Open leaves the
 				// caption and combo boxes unchanged.
@@ -1013,23 +1010,23 @@ namespace WindowsApplication2
 				{
 					if (this.serialPort1.IsOpen)
 					{
-						byte num1 = (byte)0;
-						txBuffer2[0] = (byte)77;
+						byte num1 = 0;
+						txBuffer2[0] = 77;
 						txBuffer2[1] = 255;
-						txBuffer2[2] = (byte)79;
+						txBuffer2[2] = 79;
 						txBuffer2[3] = 255;
-						txBuffer2[4] = (byte)83;
+						txBuffer2[4] = 83;
 						txBuffer2[5] = 255;
-						txBuffer2[6] = (byte)79;
+						txBuffer2[6] = 79;
 						txBuffer2[7] = 255;
-						txBuffer2[8] = (byte)82;
+						txBuffer2[8] = 82;
 						txBuffer2[9] = 255;
-						txBuffer2[10] = (byte)186;
+						txBuffer2[10] = 186;
 						txBuffer2[11] = 255;
-						txBuffer2[12] = (byte)33;
+						txBuffer2[12] = 33;
 						txBuffer2[13] = 255;
-						num1 = (byte)0;
-						byte num2 = (byte)0;
+						num1 = 0;
+						byte num2 = 0;
 						do
 						{
 							num1 = (byte)(num1 + txBuffer2[num2]);
@@ -1051,7 +1048,7 @@ namespace WindowsApplication2
 							read_num_now = 0;
 							command_byte = 82;
 							read_time_out = 50;
-							this.serialPort1.Write(txBuffer2, 0, (int)send_long);
+							this.serialPort1.Write(txBuffer2, 0, send_long);
 						}
 					}
 					else

@@ -171,7 +171,7 @@ namespace WindowsApplication2
 
                 // The 10-bit setting becomes a ratio of 1023. Example: bytes 0x02, 0x00 give 512,
                 // a ratio of about 0.5005. 0x03, 0xFF give exactly 1.
-                true_current = GetAdjustCurrent((ushort)comboBox_model.SelectedIndex, (float)(I_set_16_data / 1023f), max_I_buf[selected_series % MAXSERIES, comboBox_model.SelectedIndex]);
+                true_current = GetAdjustCurrent((ushort)comboBox_model.SelectedIndex, I_set_16_data / 1023f, max_I_buf[selected_series % MAXSERIES, comboBox_model.SelectedIndex]);
 
                  // The cast drops the fraction, so 349.9 shows as 349.
                  textBox_Set100_I.Text =System.Convert.ToString((ushort)true_current);
@@ -312,7 +312,7 @@ namespace WindowsApplication2
                 }
 
                 //半夜时间
-                if (read_byte[send_long + 132] != (byte)0xFF)//7：15最大值0xFF
+                if (read_byte[send_long + 132] != 0xFF)//7：15最大值0xFF
                 {
                     // 0xFF leaves the field unchanged. The upper six bits are the hour and the low
                     // two bits count quarter hours. Example: 0x5E = 94 gives hour 23, quarter 2,
@@ -1626,7 +1626,7 @@ namespace WindowsApplication2
 
                                         flag_read_ok = 0;//----****************************
                                         sum_calc = 0;
-                                        sum_read = (byte)read_byte[read_long + 4]; ;
+                                        sum_read = read_byte[read_long + 4];
                                         // Checksum: the read_long payload bytes from read_byte[4]
                                         // on, plus read_long itself, are summed in a byte, so the
                                         // total wraps modulo 256. The result must equal the byte
