@@ -719,7 +719,7 @@ namespace WindowsApplication2 {
 			comboBox_dimming_vol.SelectedIndex=0;	//设置默认调光参数
 			checkBox_enable_xx_compensate.Checked=false;
 			checkBox_enable_opposite.Checked=false;
-            numericUpDown1_adaptRefDay.Value = (decimal)7;
+            numericUpDown1_adaptRefDay.Value = 7;
 
 			if(off_or_no[selected_series%MAXSERIES,selected_model%MAXMODEL]==0)
 			{
@@ -886,15 +886,15 @@ namespace WindowsApplication2 {
 			checkBox_compatible_signal_dimming.Checked=false;//模拟信号同时有效
 			//时段控制0使能状态(在开关机的时候需要先点亮灯)
 			checkBox_time_ctr0.Checked=false;				//时段控制0不选中		
-			numericUpDown_time_ctr_S0.Value=(decimal)0;		//s值，s=0-5，开关机渐变状态
-			numericUpDown_time_ctr_P0.Value=(decimal)0;		//P值		
+			numericUpDown_time_ctr_S0.Value=0;		//s值，s=0-5，开关机渐变状态
+			numericUpDown_time_ctr_P0.Value=0;		//P值		
 
 			checkBox_Enable_Adaptive_duration.Checked = false;	// 禁止自适应
 			// Time dimming is checked before midnight mode, matching the precedence used in frame
 			// byte 142.
 			if (checkBox_update_time_dimming.Checked == true)	 // 时间定时
 			{
-				numericUpDown1_adaptRefDay.Value = (decimal)7;
+				numericUpDown1_adaptRefDay.Value = 7;
 				checkBox_time_ctr1.Checked=true;			//时刻控制1选中
 				checkBox_time_ctr2.Checked=true;			//同上
 				checkBox_time_ctr3.Checked=true;
@@ -903,33 +903,33 @@ namespace WindowsApplication2 {
 				checkBox_time_ctr6.Checked=false;
 				checkBox_time_ctr7.Checked=false;
 
-				numericUpDown_time_ctr_H1.Value=(decimal)7;  //时刻控制1  小时默认值
-				numericUpDown_time_ctr_H2.Value=(decimal)4;  //时刻控制2  小时默认值
-				numericUpDown_time_ctr_H3.Value=(decimal)3;  //时刻控制3  小时默认值
-				numericUpDown_time_ctr_H4.Value=(decimal)0;  //时刻控制4  小时默认值
-				numericUpDown_time_ctr_H5.Value=(decimal)0;  //时刻控制5  小时默认值
-				numericUpDown_time_ctr_H6.Value=(decimal)0;  //时刻控制6  小时默认值
-				numericUpDown_time_ctr_H7.Value=(decimal)0;  //时刻控制7  小时默认值
+				numericUpDown_time_ctr_H1.Value=7;  //时刻控制1  小时默认值
+				numericUpDown_time_ctr_H2.Value=4;  //时刻控制2  小时默认值
+				numericUpDown_time_ctr_H3.Value=3;  //时刻控制3  小时默认值
+				numericUpDown_time_ctr_H4.Value=0;  //时刻控制4  小时默认值
+				numericUpDown_time_ctr_H5.Value=0;  //时刻控制5  小时默认值
+				numericUpDown_time_ctr_H6.Value=0;  //时刻控制6  小时默认值
+				numericUpDown_time_ctr_H7.Value=0;  //时刻控制7  小时默认值
 
-				numericUpDown_time_ctr_M1.Value=(decimal)0;  //时刻控制1  分默认值
-				numericUpDown_time_ctr_M2.Value=(decimal)0;  //时刻控制2  分默认值
-				numericUpDown_time_ctr_M3.Value=(decimal)0;  //时刻控制3  分默认值
-				numericUpDown_time_ctr_M4.Value=(decimal)0;  //时刻控制4  分默认值
-				numericUpDown_time_ctr_M5.Value=(decimal)0;  //时刻控制5  分默认值
-				numericUpDown_time_ctr_M6.Value=(decimal)0;  //时刻控制6  分默认值
-				numericUpDown_time_ctr_M7.Value=(decimal)0;  //时刻控制7  分默认值
+				numericUpDown_time_ctr_M1.Value=0;  //时刻控制1  分默认值
+				numericUpDown_time_ctr_M2.Value=0;  //时刻控制2  分默认值
+				numericUpDown_time_ctr_M3.Value=0;  //时刻控制3  分默认值
+				numericUpDown_time_ctr_M4.Value=0;  //时刻控制4  分默认值
+				numericUpDown_time_ctr_M5.Value=0;  //时刻控制5  分默认值
+				numericUpDown_time_ctr_M6.Value=0;  //时刻控制6  分默认值
+				numericUpDown_time_ctr_M7.Value=0;  //时刻控制7  分默认值
 		
-				numericUpDown_time_ctr_P1.Value=(decimal)100;  //时刻控制1  功率值默认值
-				numericUpDown_time_ctr_P2.Value=(decimal)50;   //时刻控制2  功率值默认值
-				numericUpDown_time_ctr_P3.Value=(decimal)90;   //时刻控制3  功率值默认值
-				numericUpDown_time_ctr_P4.Value=(decimal)0;    //时刻控制4  功率值默认值
-				numericUpDown_time_ctr_P5.Value=(decimal)0;    //时刻控制5  功率值默认值
-				numericUpDown_time_ctr_P6.Value=(decimal)0;    //时刻控制6  功率值默认值
-				numericUpDown_time_ctr_P7.Value=(decimal)0;    //时刻控制7  功率值默认值
+				numericUpDown_time_ctr_P1.Value=100;  //时刻控制1  功率值默认值
+				numericUpDown_time_ctr_P2.Value=50;   //时刻控制2  功率值默认值
+				numericUpDown_time_ctr_P3.Value=90;   //时刻控制3  功率值默认值
+				numericUpDown_time_ctr_P4.Value=0;    //时刻控制4  功率值默认值
+				numericUpDown_time_ctr_P5.Value=0;    //时刻控制5  功率值默认值
+				numericUpDown_time_ctr_P6.Value=0;    //时刻控制6  功率值默认值
+				numericUpDown_time_ctr_P7.Value=0;    //时刻控制7  功率值默认值
 			}
 			else if (checkBox_enable__middnight.Checked == true)	//业界定时使能
 			{
-				numericUpDown_refDay2.Value  = (decimal)7;
+				numericUpDown_refDay2.Value  = 7;
 				comboBox_MiddTime.Text = "00:00";
 				comboBox_initrailTime_Hour.Text = "12";
 				comboBox_initrailTime_Minute.Text = "00";
@@ -942,29 +942,29 @@ namespace WindowsApplication2 {
 				checkBox_time_ctr6.Checked=false;
 				checkBox_time_ctr7.Checked=false;
 
-				numericUpDown_time_ctr_H1.Value=(decimal)1;  //时刻控制1  小时默认值
-				numericUpDown_time_ctr_H2.Value=(decimal)7;  //时刻控制2  小时默认值
-				numericUpDown_time_ctr_H3.Value=(decimal)4;  //时刻控制3  小时默认值
-				numericUpDown_time_ctr_H4.Value=(decimal)3;  //时刻控制4  小时默认值
-				numericUpDown_time_ctr_H5.Value=(decimal)0;  //时刻控制5  小时默认值
-				numericUpDown_time_ctr_H6.Value=(decimal)0;  //时刻控制6  小时默认值
-				numericUpDown_time_ctr_H7.Value=(decimal)0;  //时刻控制7  小时默认值
+				numericUpDown_time_ctr_H1.Value=1;  //时刻控制1  小时默认值
+				numericUpDown_time_ctr_H2.Value=7;  //时刻控制2  小时默认值
+				numericUpDown_time_ctr_H3.Value=4;  //时刻控制3  小时默认值
+				numericUpDown_time_ctr_H4.Value=3;  //时刻控制4  小时默认值
+				numericUpDown_time_ctr_H5.Value=0;  //时刻控制5  小时默认值
+				numericUpDown_time_ctr_H6.Value=0;  //时刻控制6  小时默认值
+				numericUpDown_time_ctr_H7.Value=0;  //时刻控制7  小时默认值
 
-				numericUpDown_time_ctr_M1.Value=(decimal)30;  //时刻控制1  分默认值
-				numericUpDown_time_ctr_M2.Value=(decimal)30;  //时刻控制2  分默认值
-				numericUpDown_time_ctr_M3.Value=(decimal)0;	  //时刻控制3  分默认值
-				numericUpDown_time_ctr_M4.Value=(decimal)0;   //时刻控制4  分默认值
-				numericUpDown_time_ctr_M5.Value=(decimal)0;   //时刻控制5  分默认值
-				numericUpDown_time_ctr_M6.Value=(decimal)0;   //时刻控制6  分默认值
-				numericUpDown_time_ctr_M7.Value=(decimal)0;   //时刻控制7  分默认值
+				numericUpDown_time_ctr_M1.Value=30;  //时刻控制1  分默认值
+				numericUpDown_time_ctr_M2.Value=30;  //时刻控制2  分默认值
+				numericUpDown_time_ctr_M3.Value=0;	  //时刻控制3  分默认值
+				numericUpDown_time_ctr_M4.Value=0;   //时刻控制4  分默认值
+				numericUpDown_time_ctr_M5.Value=0;   //时刻控制5  分默认值
+				numericUpDown_time_ctr_M6.Value=0;   //时刻控制6  分默认值
+				numericUpDown_time_ctr_M7.Value=0;   //时刻控制7  分默认值
 		
-				numericUpDown_time_ctr_P1.Value=(decimal)20;  //时刻控制1  功率值默认值
-				numericUpDown_time_ctr_P2.Value=(decimal)100;  //时刻控制2  功率值默认值
-				numericUpDown_time_ctr_P3.Value=(decimal)50;  //时刻控制3  功率值默认值
-				numericUpDown_time_ctr_P4.Value=(decimal)90;    //时刻控制4  功率值默认值
-				numericUpDown_time_ctr_P5.Value=(decimal)0;    //时刻控制5  功率值默认值
-				numericUpDown_time_ctr_P6.Value=(decimal)0;    //时刻控制6  功率值默认值
-				numericUpDown_time_ctr_P7.Value=(decimal)0;    //时刻控制7  功率值默认值
+				numericUpDown_time_ctr_P1.Value=20;  //时刻控制1  功率值默认值
+				numericUpDown_time_ctr_P2.Value=100;  //时刻控制2  功率值默认值
+				numericUpDown_time_ctr_P3.Value=50;  //时刻控制3  功率值默认值
+				numericUpDown_time_ctr_P4.Value=90;    //时刻控制4  功率值默认值
+				numericUpDown_time_ctr_P5.Value=0;    //时刻控制5  功率值默认值
+				numericUpDown_time_ctr_P6.Value=0;    //时刻控制6  功率值默认值
+				numericUpDown_time_ctr_P7.Value=0;    //时刻控制7  功率值默认值
 			}else{
 				// This fallback loads the same slot values as time dimming but leaves the adaptive
 				// reference day unchanged.
@@ -976,37 +976,37 @@ namespace WindowsApplication2 {
 				checkBox_time_ctr6.Checked=false;
 				checkBox_time_ctr7.Checked=false;
 
-				numericUpDown_time_ctr_H1.Value=(decimal)7;  //时刻控制1  小时默认值
-				numericUpDown_time_ctr_H2.Value=(decimal)4;  //时刻控制2  小时默认值
-				numericUpDown_time_ctr_H3.Value=(decimal)3;  //时刻控制3  小时默认值
-				numericUpDown_time_ctr_H4.Value=(decimal)0;  //时刻控制4  小时默认值
-				numericUpDown_time_ctr_H5.Value=(decimal)0;  //时刻控制5  小时默认值
-				numericUpDown_time_ctr_H6.Value=(decimal)0;  //时刻控制6  小时默认值
-				numericUpDown_time_ctr_H7.Value=(decimal)0;  //时刻控制7  小时默认值
+				numericUpDown_time_ctr_H1.Value=7;  //时刻控制1  小时默认值
+				numericUpDown_time_ctr_H2.Value=4;  //时刻控制2  小时默认值
+				numericUpDown_time_ctr_H3.Value=3;  //时刻控制3  小时默认值
+				numericUpDown_time_ctr_H4.Value=0;  //时刻控制4  小时默认值
+				numericUpDown_time_ctr_H5.Value=0;  //时刻控制5  小时默认值
+				numericUpDown_time_ctr_H6.Value=0;  //时刻控制6  小时默认值
+				numericUpDown_time_ctr_H7.Value=0;  //时刻控制7  小时默认值
 
-				numericUpDown_time_ctr_M1.Value=(decimal)0;  //时刻控制1  分默认值
-				numericUpDown_time_ctr_M2.Value=(decimal)0;  //时刻控制2  分默认值
-				numericUpDown_time_ctr_M3.Value=(decimal)0;  //时刻控制3  分默认值
-				numericUpDown_time_ctr_M4.Value=(decimal)0;  //时刻控制4  分默认值
-				numericUpDown_time_ctr_M5.Value=(decimal)0;  //时刻控制5  分默认值
-				numericUpDown_time_ctr_M6.Value=(decimal)0;  //时刻控制6  分默认值
-				numericUpDown_time_ctr_M7.Value=(decimal)0;  //时刻控制7  分默认值
+				numericUpDown_time_ctr_M1.Value=0;  //时刻控制1  分默认值
+				numericUpDown_time_ctr_M2.Value=0;  //时刻控制2  分默认值
+				numericUpDown_time_ctr_M3.Value=0;  //时刻控制3  分默认值
+				numericUpDown_time_ctr_M4.Value=0;  //时刻控制4  分默认值
+				numericUpDown_time_ctr_M5.Value=0;  //时刻控制5  分默认值
+				numericUpDown_time_ctr_M6.Value=0;  //时刻控制6  分默认值
+				numericUpDown_time_ctr_M7.Value=0;  //时刻控制7  分默认值
 		
-				numericUpDown_time_ctr_P1.Value=(decimal)100;  //时刻控制1  功率值默认值
-				numericUpDown_time_ctr_P2.Value=(decimal)50;   //时刻控制2  功率值默认值
-				numericUpDown_time_ctr_P3.Value=(decimal)90;   //时刻控制3  功率值默认值
-				numericUpDown_time_ctr_P4.Value=(decimal)0;    //时刻控制4  功率值默认值
-				numericUpDown_time_ctr_P5.Value=(decimal)0;    //时刻控制5  功率值默认值
-				numericUpDown_time_ctr_P6.Value=(decimal)0;    //时刻控制6  功率值默认值
-				numericUpDown_time_ctr_P7.Value=(decimal)0;    //时刻控制7  功率值默认值
+				numericUpDown_time_ctr_P1.Value=100;  //时刻控制1  功率值默认值
+				numericUpDown_time_ctr_P2.Value=50;   //时刻控制2  功率值默认值
+				numericUpDown_time_ctr_P3.Value=90;   //时刻控制3  功率值默认值
+				numericUpDown_time_ctr_P4.Value=0;    //时刻控制4  功率值默认值
+				numericUpDown_time_ctr_P5.Value=0;    //时刻控制5  功率值默认值
+				numericUpDown_time_ctr_P6.Value=0;    //时刻控制6  功率值默认值
+				numericUpDown_time_ctr_P7.Value=0;    //时刻控制7  功率值默认值
 			}
 
 			comboBox_gradual_change.SelectedIndex=4;	//渐变幅度
 			comboBox_initial_grade.SelectedIndex=9;		//起始工作档位
 			comboBox_retention_time.SelectedIndex=10;	//记忆工作档位时间
 			//自定义业界调光使用
-			numericUpDown_defualt_H.Value = (decimal)12;
-			numericUpDown_Reference_days.Value = (decimal)7;
+			numericUpDown_defualt_H.Value = 12;
+			numericUpDown_Reference_days.Value = 7;
 		}
 
 		private void button_timing_dim_defaults_Click(object sender, System.EventArgs e)

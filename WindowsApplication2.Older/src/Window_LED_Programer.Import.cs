@@ -367,29 +367,29 @@ namespace WindowsApplication2
                                 // Bytes 22-28 hold hours, 29-35 minutes and 36-42 levels for timer
                                 // steps 1-7. Each byte is written straight into its NumericUpDown.
                                 // A byte outside that control's Minimum..Maximum throws.
-                                numericUpDown_time_ctr_H1.Value = (decimal)r_buf[22];
-                                numericUpDown_time_ctr_H2.Value = (decimal)r_buf[23];
-                                numericUpDown_time_ctr_H3.Value = (decimal)r_buf[24];
-                                numericUpDown_time_ctr_H4.Value = (decimal)r_buf[25];
-                                numericUpDown_time_ctr_H5.Value = (decimal)r_buf[26];
-                                numericUpDown_time_ctr_H6.Value = (decimal)r_buf[27];
-                                numericUpDown_time_ctr_H7.Value = (decimal)r_buf[28];
+                                numericUpDown_time_ctr_H1.Value = r_buf[22];
+                                numericUpDown_time_ctr_H2.Value = r_buf[23];
+                                numericUpDown_time_ctr_H3.Value = r_buf[24];
+                                numericUpDown_time_ctr_H4.Value = r_buf[25];
+                                numericUpDown_time_ctr_H5.Value = r_buf[26];
+                                numericUpDown_time_ctr_H6.Value = r_buf[27];
+                                numericUpDown_time_ctr_H7.Value = r_buf[28];
 
-                                numericUpDown_time_ctr_M1.Value = (decimal)r_buf[29];
-                                numericUpDown_time_ctr_M2.Value = (decimal)r_buf[30];
-                                numericUpDown_time_ctr_M3.Value = (decimal)r_buf[31];
-                                numericUpDown_time_ctr_M4.Value = (decimal)r_buf[32];
-                                numericUpDown_time_ctr_M5.Value = (decimal)r_buf[33];
-                                numericUpDown_time_ctr_M6.Value = (decimal)r_buf[34];
-                                numericUpDown_time_ctr_M7.Value = (decimal)r_buf[35];
+                                numericUpDown_time_ctr_M1.Value = r_buf[29];
+                                numericUpDown_time_ctr_M2.Value = r_buf[30];
+                                numericUpDown_time_ctr_M3.Value = r_buf[31];
+                                numericUpDown_time_ctr_M4.Value = r_buf[32];
+                                numericUpDown_time_ctr_M5.Value = r_buf[33];
+                                numericUpDown_time_ctr_M6.Value = r_buf[34];
+                                numericUpDown_time_ctr_M7.Value = r_buf[35];
 
-                                numericUpDown_time_ctr_P1.Value = (decimal)r_buf[36];
-                                numericUpDown_time_ctr_P2.Value = (decimal)r_buf[37];
-                                numericUpDown_time_ctr_P3.Value = (decimal)r_buf[38];
-                                numericUpDown_time_ctr_P4.Value = (decimal)r_buf[39];
-                                numericUpDown_time_ctr_P5.Value = (decimal)r_buf[40];
-                                numericUpDown_time_ctr_P6.Value = (decimal)r_buf[41];
-                                numericUpDown_time_ctr_P7.Value = (decimal)r_buf[42];
+                                numericUpDown_time_ctr_P1.Value = r_buf[36];
+                                numericUpDown_time_ctr_P2.Value = r_buf[37];
+                                numericUpDown_time_ctr_P3.Value = r_buf[38];
+                                numericUpDown_time_ctr_P4.Value = r_buf[39];
+                                numericUpDown_time_ctr_P5.Value = r_buf[40];
+                                numericUpDown_time_ctr_P6.Value = r_buf[41];
+                                numericUpDown_time_ctr_P7.Value = r_buf[42];
 
 
 
@@ -530,8 +530,8 @@ namespace WindowsApplication2
                                 textBox_min_value.Text = Convert.ToString(r_buf[85]);
 
 
-                                numericUpDown_time_ctr_S0.Value = (decimal)r_buf[86];
-                                numericUpDown_time_ctr_P0.Value = (decimal)r_buf[87];
+                                numericUpDown_time_ctr_S0.Value = r_buf[86];
+                                numericUpDown_time_ctr_P0.Value = r_buf[87];
 
 
 
@@ -687,7 +687,7 @@ namespace WindowsApplication2
                                 if (bAdaptEnable)
                                 {
                                     r_sum = r_buf[95];
-                                    numericUpDown1_adaptRefDay.Value = (decimal)(r_sum);
+                                    numericUpDown1_adaptRefDay.Value = r_sum;
 
                                     r_sum = r_buf[96];
                                     // Only 1 and 0 are acted on. Any other value leaves
@@ -704,7 +704,7 @@ namespace WindowsApplication2
                                     }
 
                                     r_sum = r_buf[97];
-                                    numericUpDown_refDay2.Value = (decimal)(r_sum);
+                                    numericUpDown_refDay2.Value = r_sum;
 
                                     MiddHour = r_buf[98];
                                     MiddMinu = r_buf[99];

@@ -177,10 +177,10 @@ namespace WindowsApplication2
 				// Power at the top voltage. The 0.9 rounds it up, and the result is then capped at
 				// rated power.
 				float P_down = GSBC_maxI*GSBC_maxU + 0.9f;
-				if(P_down > ed_P) P_down = (float)ed_P;
+				if(P_down > ed_P) P_down = ed_P;
 				// Lower power bound is the minimum voltage times the set current in mA, with 0.5
 				// added so the cast rounds to the nearest watt.
-				label_Po.Text = Convert.ToString((UInt16)(((float)zx_U*sj_I*0.001) + 0.5))+" - "+ Convert.ToString((UInt16)P_down);
+				label_Po.Text = Convert.ToString((UInt16)((zx_U*sj_I*0.001) + 0.5))+" - "+ Convert.ToString((UInt16)P_down);
 			}
 			return check_right;
 		}
@@ -374,7 +374,7 @@ namespace WindowsApplication2
 			// instead. Example: ed_I 550 and I_set 500 give Max(10).
 			if(I_set*1.2 > ed_I)
 			{
-				label_GSBC_maxP.Text = "Max("+Convert.ToString((int)(((float)ed_I-I_set)/I_set*100)) + ")";
+				label_GSBC_maxP.Text = "Max("+Convert.ToString((int)((ed_I-I_set)/I_set*100)) + ")";
 			}
 			else
 			{
@@ -957,20 +957,20 @@ namespace WindowsApplication2
 				}
 				// Each assignment raises the ValueChanged handlers, so a step scaled to 20 hours
 				// or more has its minutes forced to 0 by check_timer_dim_param.
-				numericUpDown_time_ctr_H1.Value = (decimal)((int)time_kHz[1]/60);
-				numericUpDown_time_ctr_M1.Value = (decimal)((int)time_kHz[1]%60);
-				numericUpDown_time_ctr_H2.Value = (decimal)((int)time_kHz[2]/60);
-				numericUpDown_time_ctr_M2.Value = (decimal)((int)time_kHz[2]%60);
-				numericUpDown_time_ctr_H3.Value = (decimal)((int)time_kHz[3]/60);
-				numericUpDown_time_ctr_M3.Value = (decimal)((int)time_kHz[3]%60);
-				numericUpDown_time_ctr_H4.Value = (decimal)((int)time_kHz[4]/60);
-				numericUpDown_time_ctr_M4.Value = (decimal)((int)time_kHz[4]%60);
-				numericUpDown_time_ctr_H5.Value = (decimal)((int)time_kHz[5]/60);
-				numericUpDown_time_ctr_M5.Value = (decimal)((int)time_kHz[5]%60);
-				numericUpDown_time_ctr_H6.Value = (decimal)((int)time_kHz[6]/60);
-				numericUpDown_time_ctr_M6.Value = (decimal)((int)time_kHz[6]%60);
-				numericUpDown_time_ctr_H7.Value = (decimal)((int)time_kHz[7]/60);
-				numericUpDown_time_ctr_M7.Value = (decimal)((int)time_kHz[7]%60);
+				numericUpDown_time_ctr_H1.Value = time_kHz[1]/60;
+				numericUpDown_time_ctr_M1.Value = time_kHz[1]%60;
+				numericUpDown_time_ctr_H2.Value = time_kHz[2]/60;
+				numericUpDown_time_ctr_M2.Value = time_kHz[2]%60;
+				numericUpDown_time_ctr_H3.Value = time_kHz[3]/60;
+				numericUpDown_time_ctr_M3.Value = time_kHz[3]%60;
+				numericUpDown_time_ctr_H4.Value = time_kHz[4]/60;
+				numericUpDown_time_ctr_M4.Value = time_kHz[4]%60;
+				numericUpDown_time_ctr_H5.Value = time_kHz[5]/60;
+				numericUpDown_time_ctr_M5.Value = time_kHz[5]%60;
+				numericUpDown_time_ctr_H6.Value = time_kHz[6]/60;
+				numericUpDown_time_ctr_M6.Value = time_kHz[6]%60;
+				numericUpDown_time_ctr_H7.Value = time_kHz[7]/60;
+				numericUpDown_time_ctr_M7.Value = time_kHz[7]%60;
 			}
 		}
 	}
