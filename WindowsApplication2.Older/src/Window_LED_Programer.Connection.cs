@@ -382,9 +382,9 @@ namespace WindowsApplication2
 					{
 						serialPort1.Read(read_byte, 0, read_long);
 					}
-					catch (Exception ex2)
+					catch (Exception ex)
 					{
-						MessageBox.Show(ex2.Message + " 串口读取3");
+						MessageBox.Show(ex.Message + " 串口读取3");
 					}
 					if (read_byte[0] == 79 && read_byte[2] == 75)
 					{
@@ -399,9 +399,9 @@ namespace WindowsApplication2
 						serialPort1.DiscardInBuffer();
 						return;
 					}
-					catch (Exception ex3)
+					catch (Exception ex)
 					{
-						MessageBox.Show(ex3.Message + " 清理串口1");
+						MessageBox.Show(ex.Message + " 清理串口1");
 						return;
 					}
 				}
@@ -417,9 +417,9 @@ namespace WindowsApplication2
 						// before anything is read.
 						serialPort1.Read(read_byte, 0, send_long + read_long);
 					}
-					catch (Exception ex4)
+					catch (Exception ex)
 					{
-						MessageBox.Show(ex4.Message + " 串口读取3");
+						MessageBox.Show(ex.Message + " 串口读取3");
 					}
 					if (read_byte[send_long] == 79 && read_byte[send_long + 2] == 75)
 					{
@@ -441,9 +441,9 @@ namespace WindowsApplication2
 						serialPort1.DiscardInBuffer();
 						return;
 					}
-					catch (Exception ex5)
+					catch (Exception ex)
 					{
-						MessageBox.Show(ex5.Message + " 清理串口1");
+						MessageBox.Show(ex.Message + " 清理串口1");
 						return;
 					}
 				}
@@ -455,9 +455,9 @@ namespace WindowsApplication2
 					{
 						serialPort1.Read(read_byte, 0, send_long + read_long);
 					}
-					catch (Exception ex6)
+					catch (Exception ex)
 					{
-						MessageBox.Show(ex6.Message + " 串口读取4");
+						MessageBox.Show(ex.Message + " 串口读取4");
 					}
 					// The last reply byte is the checksum, an 8-bit wrapping sum of the reply
 					// bytes before it. A checksum byte of 165 is accepted whatever the sum.
@@ -482,9 +482,9 @@ namespace WindowsApplication2
 						serialPort1.DiscardInBuffer();
 						return;
 					}
-					catch (Exception ex7)
+					catch (Exception ex)
 					{
-						MessageBox.Show(ex7.Message + "清理串口1");
+						MessageBox.Show(ex.Message + "清理串口1");
 						return;
 					}
 				}
@@ -496,9 +496,9 @@ namespace WindowsApplication2
 					{
 						serialPort1.Read(read_byte, 0, send_long + read_long);
 					}
-					catch (Exception ex8)
+					catch (Exception ex)
 					{
-						MessageBox.Show(ex8.Message + " 串口读取4");
+						MessageBox.Show(ex.Message + " 串口读取4");
 					}
 					checksum = read_byte[send_long + read_long - 1];
 					sum = 0;
@@ -521,9 +521,9 @@ namespace WindowsApplication2
 						serialPort1.DiscardInBuffer();
 						return;
 					}
-					catch (Exception ex9)
+					catch (Exception ex)
 					{
-						MessageBox.Show(ex9.Message + "清理串口1");
+						MessageBox.Show(ex.Message + "清理串口1");
 						return;
 					}
 				}
@@ -535,10 +535,10 @@ namespace WindowsApplication2
 					{
 						serialPort1.Read(read_byte, 0, send_long + read_long);
 					}
-					catch (Exception ex10)
+					catch (Exception ex)
 					{
 						flag_read_ok = 6;
-						MessageBox.Show(ex10.Message + " 串口读取4");
+						MessageBox.Show(ex.Message + " 串口读取4");
 					}
 					checksum = read_byte[send_long + read_long - 1];
 					sum = 0;
@@ -572,9 +572,9 @@ namespace WindowsApplication2
 						serialPort1.DiscardInBuffer();
 						return;
 					}
-					catch (Exception ex11)
+					catch (Exception ex)
 					{
-						MessageBox.Show(ex11.Message + "清理串口1");
+						MessageBox.Show(ex.Message + "清理串口1");
 						return;
 					}
 				}
@@ -585,9 +585,9 @@ namespace WindowsApplication2
 				{
 					serialPort1.DiscardInBuffer();
 				}
-				catch (Exception ex12)
+				catch (Exception ex)
 				{
-					MessageBox.Show(ex12.Message + "清理串口2");
+					MessageBox.Show(ex.Message + "清理串口2");
 				}
 			}
 		}
@@ -713,9 +713,9 @@ namespace WindowsApplication2
 					return false;
 				}
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				MessageBox.Show(ex2.Message);
+				MessageBox.Show(ex.Message);
 				return false;
 			}
 			try
@@ -734,9 +734,9 @@ namespace WindowsApplication2
 					return false;
 				}
 			}
-			catch (Exception ex3)
+			catch (Exception ex)
 			{
-				MessageBox.Show(ex3.Message);
+				MessageBox.Show(ex.Message);
 				return false;
 			}
 			try
@@ -755,9 +755,9 @@ namespace WindowsApplication2
 					return false;
 				}
 			}
-			catch (Exception ex4)
+			catch (Exception ex)
 			{
-				MessageBox.Show("Min value  " + ex4.Message);
+				MessageBox.Show("Min value  " + ex.Message);
 				return false;
 			}
 			byte offValue = Convert.ToByte(textBox_off_value.Text);
@@ -833,9 +833,9 @@ namespace WindowsApplication2
 					return false;
 				}
 			}
-			catch (Exception ex5)
+			catch (Exception ex)
 			{
-				MessageBox.Show("Compensate error  " + ex5.Message);
+				MessageBox.Show("Compensate error  " + ex.Message);
 				return false;
 			}
 			// ed_I is 0 when the series has no models or the model lookup failed, so no driver

@@ -19,9 +19,9 @@ namespace WindowsApplication2
 			{
 				num1 = (float)Convert.ToDouble(this.textBox_Max_I.Text);
 			}
-			catch (Exception ex1)
+			catch (Exception ex)
 			{
-				Exception exception1 = ex1;
+				Exception exception1 = ex;
 				this.textBox_Max_I.Text = (Convert.ToString(this.ed_I));
 				MessageBox.Show(exception1.Message);
 			}
@@ -377,9 +377,9 @@ namespace WindowsApplication2
 			{
 				this.sj_I = (float)Convert.ToDouble(this.textBox_Max_I.Text);
 			}
-			catch (Exception ex1)
+			catch (Exception ex)
 			{
-				Exception exception1 = ex1;
+				Exception exception1 = ex;
 				this.textBox_Max_I.Text = (Convert.ToString(this.ed_I));
 				MessageBox.Show(exception1.Message);
 			}
@@ -454,9 +454,9 @@ namespace WindowsApplication2
 					}
 				}
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				MessageBox.Show(ex2.Message);
+				MessageBox.Show(ex.Message);
 			}
 			pen1.Dispose();
 			pen2.Dispose();
@@ -554,9 +554,9 @@ namespace WindowsApplication2
 				this.I_max = (float)Convert.ToDouble(this.textBox_Max100_I.Text);
 				this.I_set = (float)Convert.ToDouble(this.textBox_Set100_I.Text);
 			}
-			catch (Exception ex1)
+			catch (Exception ex)
 			{
-				Exception exception1 = ex1;
+				Exception exception1 = ex;
 				this.textBox_Max100_I.Text = ("1000");
 				this.textBox_Set100_I.Text = ("1000");
 				this.I_max = 1000f;
@@ -577,9 +577,9 @@ namespace WindowsApplication2
 				this.I_set = (float)Convert.ToDouble(this.textBox_Set100_I.Text);
 				this.I_max = (float)Convert.ToDouble(this.textBox_Max100_I.Text);
 			}
-			catch (Exception ex1)
+			catch (Exception ex)
 			{
-				Exception exception1 = ex1;
+				Exception exception1 = ex;
 				this.textBox_Max100_I.Text = (Convert.ToString(this.max_I_buf[((int)Math.Round((double)this.selected_series % MAXSERIES)), ((int)Math.Round((double)this.selected_model % MAXMODEL))]));
 				this.textBox_Set100_I.Text = (Convert.ToString(this.def_I_buf[((int)Math.Round((double)this.selected_series % MAXSERIES)), ((int)Math.Round((double)this.selected_model % MAXMODEL))]));
 				this.I_max = (this.max_I_buf[((int)Math.Round((double)this.selected_series % MAXSERIES)), ((int)Math.Round((double)this.selected_model % MAXMODEL))]);
@@ -604,9 +604,9 @@ namespace WindowsApplication2
 					this.textBox_OTP.Text = ("90");
 				}
 			}
-			catch (Exception ex1)
+			catch (Exception ex)
 			{
-				Exception exception1 = ex1;
+				Exception exception1 = ex;
 				this.textBox_OTP.Text = ("90");
 				this.Value_OTP = 90;
 				MessageBox.Show(exception1.Message);
@@ -681,9 +681,9 @@ namespace WindowsApplication2
 						this.label_connect_status.ForeColor = Color.Red;
 					}
 				}
-				catch (Exception ex1)
+				catch (Exception ex)
 				{
-					MessageBox.Show((ex1.Message + "  读取驱动失败"));
+					MessageBox.Show((ex.Message + "  读取驱动失败"));
 				}
 			}
 		}
@@ -703,9 +703,9 @@ namespace WindowsApplication2
 					this.P_min_value = this.min_I_buf[(int)Math.Round((double)this.selected_series), (int)Math.Round((double)this.selected_model)];
 				}
 			}
-			catch (Exception ex1)
+			catch (Exception ex)
 			{
-				MessageBox.Show(ex1.Message);
+				MessageBox.Show(ex.Message);
 				this.textBox_min_value.Text = (Convert.ToString(this.min_I_buf[(int)Math.Round((double)this.selected_series), (int)Math.Round((double)this.selected_model)]));
 				this.P_min_value = this.min_I_buf[(int)Math.Round((double)this.selected_series), (int)Math.Round((double)this.selected_model)];
 			}
@@ -741,9 +741,9 @@ namespace WindowsApplication2
 					this.textBox_on_value.Text = (Convert.ToString(this.P_on_value));
 				}
 			}
-			catch (Exception ex1)
+			catch (Exception ex)
 			{
-				MessageBox.Show(ex1.Message);
+				MessageBox.Show(ex.Message);
 				this.textBox_off_value.Text = (Convert.ToString(this.off_I_buf[(int)Math.Round((double)this.selected_series), (int)Math.Round((double)this.selected_model)]));
 				this.P_off_value = this.off_I_buf[(int)Math.Round((double)this.selected_series), (int)Math.Round((double)this.selected_model)];
 			}
@@ -769,9 +769,9 @@ namespace WindowsApplication2
 					this.textBox_on_value.Text = (Convert.ToString(this.P_on_value));
 				}
 			}
-			catch (Exception ex1)
+			catch (Exception ex)
 			{
-				MessageBox.Show(ex1.Message);
+				MessageBox.Show(ex.Message);
 				this.textBox_on_value.Text = (Convert.ToString(this.on_I_buf[(int)Math.Round((double)this.selected_series), (int)Math.Round((double)this.selected_model)]));
 				this.P_on_value = this.on_I_buf[(int)Math.Round((double)this.selected_series), (int)Math.Round((double)this.selected_model)];
 			}
@@ -794,9 +794,9 @@ namespace WindowsApplication2
 					this.textBox_OTP.Text = ("90");
 				}
 			}
-			catch (Exception ex1)
+			catch (Exception ex)
 			{
-				Exception exception1 = ex1;
+				Exception exception1 = ex;
 				this.textBox_OTP.Text = ("90");
 				this.Value_OTP = 90;
 				MessageBox.Show(exception1.Message);
@@ -908,9 +908,9 @@ namespace WindowsApplication2
 					this.serialPort1.PortName = (this.comboBox_com.Text);
 					this.serialPort1.Open();
 				}
-				catch (Exception ex1)
+				catch (Exception ex)
 				{
-					MessageBox.Show(ex1.Message);
+					MessageBox.Show(ex.Message);
 				}
 				// The UI is switched only if the port really opened. A failed Open leaves the
 				// caption and combo boxes unchanged.
@@ -1065,9 +1065,9 @@ namespace WindowsApplication2
 						}
 					}
 				}
-				catch (Exception ex1)
+				catch (Exception ex)
 				{
-					MessageBox.Show((ex1.Message + "  读取驱动失败"));
+					MessageBox.Show((ex.Message + "  读取驱动失败"));
 				}
 			}
 		}

@@ -382,9 +382,9 @@ namespace WindowsApplication2
             {
                 P_min_value = Convert.ToByte(textBox_min_value.Text);
             }
-            catch (Exception ex2)
+            catch (Exception ex)
             {
-                MessageBox.Show(ex2.Message);
+                MessageBox.Show(ex.Message);
                 textBox_min_value.Text = "10";
                 P_min_value = 10;
             }

@@ -101,9 +101,9 @@ namespace WindowsApplication2
 					return false;
 				}
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				MessageBox.Show(ex2.Message);
+				MessageBox.Show(ex.Message);
 				textBox_off_value.Text = "5";
 				return false;
 			}
@@ -123,9 +123,9 @@ namespace WindowsApplication2
 					return false;
 				}
 			}
-			catch (Exception ex3)
+			catch (Exception ex)
 			{
-				MessageBox.Show(ex3.Message);
+				MessageBox.Show(ex.Message);
 				textBox_on_value.Text = "7";
 				return false;
 			}
@@ -145,9 +145,9 @@ namespace WindowsApplication2
 					return false;
 				}
 			}
-			catch (Exception ex4)
+			catch (Exception ex)
 			{
-				MessageBox.Show(ex4.Message);
+				MessageBox.Show(ex.Message);
 				textBox_min_value.Text = "10";
 				return false;
 			}
@@ -160,9 +160,9 @@ namespace WindowsApplication2
 					textBox_protect_output1.Text = Convert.ToString(value);
 				}
 			}
-			catch (Exception ex5)
+			catch (Exception ex)
 			{
-				MessageBox.Show(ex5.Message);
+				MessageBox.Show(ex.Message);
 				return false;
 			}
 			MemoryStream output = new MemoryStream();
@@ -677,9 +677,9 @@ namespace WindowsApplication2
 				File.WriteAllBytes(str_buf, output.ToArray());
 				result = 1;
 			}
-			catch (Exception ex6)
+			catch (Exception ex)
 			{
-				MessageBox.Show(ex6.Message);
+				MessageBox.Show(ex.Message);
 				result = 0;
 			}
 			binaryWriter.Close();
