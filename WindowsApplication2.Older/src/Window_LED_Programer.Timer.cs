@@ -60,7 +60,7 @@ namespace WindowsApplication2
             }
             time_tick++;
             float true_current;
-            bool value_bool;/////----------判断从机ID恢复与否的标志位
+            bool steps_in_range;/////----------判断从机ID恢复与否的标志位
             byte index_write;
             if (time_tick == 10)
             {
@@ -208,7 +208,7 @@ namespace WindowsApplication2
 
                 try
                 {
-                    value_bool=true;
+                    steps_in_range=true;
                     for (index_write = 0; index_write < 7; index_write++)
                     {
                         // Each of the seven steps takes three slots: hour at +16, minute at +18,
@@ -219,12 +219,12 @@ namespace WindowsApplication2
                             read_byte[send_long + 18 + index_write * 6] > 59 ||
                             read_byte[send_long + 20 + index_write * 6] > 100)///所有数值大于这些最大值是不支持的
                         {
-                            value_bool =false;
+                            steps_in_range =false;
                             break;
                         }
                     
                     }
-                    if(value_bool)
+                    if(steps_in_range)
                     {
                         if (read_byte[send_long + 12] >= 0 && read_byte[send_long + 12] <= 10)
                         {

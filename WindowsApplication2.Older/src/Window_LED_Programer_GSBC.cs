@@ -876,7 +876,7 @@ namespace WindowsApplication2
 			ushort j = 0;
 			ushort time_min_buf = 0;
 			ushort time_min_alll = 0;
-			ushort[] time_kHz = new ushort[8];
+			ushort[] step_minutes = new ushort[8];
 			if(checkBox_Enable_Adaptive_duration.Checked)
 			{
 				checkBox_Dim_line.Checked = false;
@@ -886,66 +886,66 @@ namespace WindowsApplication2
 				{
 					// Step duration in minutes. Disabled steps count as 0 and stay 0 after
 					// scaling.
-					time_kHz[1] = (ushort)(numericUpDown_time_ctr_H1.Value*60+numericUpDown_time_ctr_M1.Value);
-					time_min_alll += time_kHz[1];
+					step_minutes[1] = (ushort)(numericUpDown_time_ctr_H1.Value*60+numericUpDown_time_ctr_M1.Value);
+					time_min_alll += step_minutes[1];
 				}
 				else
 				{
-					time_kHz[1] = 0;
+					step_minutes[1] = 0;
 				}
 				if(checkBox_time_ctr2.Checked)
 				{
-					time_kHz[2] = (ushort)(numericUpDown_time_ctr_H2.Value*60+numericUpDown_time_ctr_M2.Value);
-					time_min_alll += time_kHz[2];
+					step_minutes[2] = (ushort)(numericUpDown_time_ctr_H2.Value*60+numericUpDown_time_ctr_M2.Value);
+					time_min_alll += step_minutes[2];
 				}
 				else
 				{
-					time_kHz[2] = 0;
+					step_minutes[2] = 0;
 				}
 				if(checkBox_time_ctr3.Checked)
 				{
-					time_kHz[3] = (ushort)(numericUpDown_time_ctr_H3.Value*60+numericUpDown_time_ctr_M3.Value);
-					time_min_alll += time_kHz[3];
+					step_minutes[3] = (ushort)(numericUpDown_time_ctr_H3.Value*60+numericUpDown_time_ctr_M3.Value);
+					time_min_alll += step_minutes[3];
 				}
 				else
 				{
-					time_kHz[3] = 0;
+					step_minutes[3] = 0;
 				}
 				if(checkBox_time_ctr4.Checked)
 				{
-					time_kHz[4] = (ushort)(numericUpDown_time_ctr_H4.Value*60+numericUpDown_time_ctr_M4.Value);
-					time_min_alll += time_kHz[4];
+					step_minutes[4] = (ushort)(numericUpDown_time_ctr_H4.Value*60+numericUpDown_time_ctr_M4.Value);
+					time_min_alll += step_minutes[4];
 				}
 				else
 				{
-					time_kHz[4] = 0;
+					step_minutes[4] = 0;
 				}
 				if(checkBox_time_ctr5.Checked)
 				{
-					time_kHz[5] = (ushort)(numericUpDown_time_ctr_H5.Value*60+numericUpDown_time_ctr_M5.Value);
-					time_min_alll += time_kHz[5];
+					step_minutes[5] = (ushort)(numericUpDown_time_ctr_H5.Value*60+numericUpDown_time_ctr_M5.Value);
+					time_min_alll += step_minutes[5];
 				}
 				else
 				{
-					time_kHz[5] = 0;
+					step_minutes[5] = 0;
 				}
 				if(checkBox_time_ctr6.Checked)
 				{
-					time_kHz[6] = (ushort)(numericUpDown_time_ctr_H6.Value*60+numericUpDown_time_ctr_M6.Value);
-					time_min_alll += time_kHz[6];
+					step_minutes[6] = (ushort)(numericUpDown_time_ctr_H6.Value*60+numericUpDown_time_ctr_M6.Value);
+					time_min_alll += step_minutes[6];
 				}
 				else
 				{
-					time_kHz[6] = 0;
+					step_minutes[6] = 0;
 				}
 				if(checkBox_time_ctr7.Checked)
 				{
-					time_kHz[7] = (ushort)(numericUpDown_time_ctr_H7.Value*60+numericUpDown_time_ctr_M7.Value);
-					time_min_alll += time_kHz[7];
+					step_minutes[7] = (ushort)(numericUpDown_time_ctr_H7.Value*60+numericUpDown_time_ctr_M7.Value);
+					time_min_alll += step_minutes[7];
 				}
 				else
 				{
-					time_kHz[7] = 0;
+					step_minutes[7] = 0;
 				}
 				// Target total in minutes. Example: steps of 120 and 360 min with a 10 h default,
 				// 600 min in all, scale to 150 and 450, shown as 2:30 and 7:30. Truncation can
@@ -953,24 +953,24 @@ namespace WindowsApplication2
 				time_min_buf = (ushort)(numericUpDown_defualt_H.Value*60);
 				for(j =1; j <8; j++)
 				{
-					time_kHz[j] = (ushort)((float)time_kHz[j]/time_min_alll*time_min_buf);
+					step_minutes[j] = (ushort)((float)step_minutes[j]/time_min_alll*time_min_buf);
 				}
 				// Each assignment raises the ValueChanged handlers, so a step scaled to 20 hours
 				// or more has its minutes forced to 0 by check_timer_dim_param.
-				numericUpDown_time_ctr_H1.Value = time_kHz[1]/60;
-				numericUpDown_time_ctr_M1.Value = time_kHz[1]%60;
-				numericUpDown_time_ctr_H2.Value = time_kHz[2]/60;
-				numericUpDown_time_ctr_M2.Value = time_kHz[2]%60;
-				numericUpDown_time_ctr_H3.Value = time_kHz[3]/60;
-				numericUpDown_time_ctr_M3.Value = time_kHz[3]%60;
-				numericUpDown_time_ctr_H4.Value = time_kHz[4]/60;
-				numericUpDown_time_ctr_M4.Value = time_kHz[4]%60;
-				numericUpDown_time_ctr_H5.Value = time_kHz[5]/60;
-				numericUpDown_time_ctr_M5.Value = time_kHz[5]%60;
-				numericUpDown_time_ctr_H6.Value = time_kHz[6]/60;
-				numericUpDown_time_ctr_M6.Value = time_kHz[6]%60;
-				numericUpDown_time_ctr_H7.Value = time_kHz[7]/60;
-				numericUpDown_time_ctr_M7.Value = time_kHz[7]%60;
+				numericUpDown_time_ctr_H1.Value = step_minutes[1]/60;
+				numericUpDown_time_ctr_M1.Value = step_minutes[1]%60;
+				numericUpDown_time_ctr_H2.Value = step_minutes[2]/60;
+				numericUpDown_time_ctr_M2.Value = step_minutes[2]%60;
+				numericUpDown_time_ctr_H3.Value = step_minutes[3]/60;
+				numericUpDown_time_ctr_M3.Value = step_minutes[3]%60;
+				numericUpDown_time_ctr_H4.Value = step_minutes[4]/60;
+				numericUpDown_time_ctr_M4.Value = step_minutes[4]%60;
+				numericUpDown_time_ctr_H5.Value = step_minutes[5]/60;
+				numericUpDown_time_ctr_M5.Value = step_minutes[5]%60;
+				numericUpDown_time_ctr_H6.Value = step_minutes[6]/60;
+				numericUpDown_time_ctr_M6.Value = step_minutes[6]%60;
+				numericUpDown_time_ctr_H7.Value = step_minutes[7]/60;
+				numericUpDown_time_ctr_M7.Value = step_minutes[7]%60;
 			}
 		}
 	}
