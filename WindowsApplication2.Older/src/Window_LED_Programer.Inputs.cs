@@ -9,15 +9,15 @@ namespace WindowsApplication2
 	{
 
 		/// <summary>
-		/// Reads the constant-current entry. A parse failure leaves num1 at 0, which never triggers
+		/// Reads the constant-current entry. A parse failure leaves Max_I_float at 0, which never triggers
 		/// the limit message, but the text is reset to ed_I.
 		/// </summary>
 		private void textBox_Max_I_TextChanged(object sender, EventArgs e)
 		{
-			float num1 = (float)0.0;
+			float Max_I_float = (float)0.0;
 			try
 			{
-				num1 = (float)Convert.ToDouble(this.textBox_Max_I.Text);
+				Max_I_float = (float)Convert.ToDouble(this.textBox_Max_I.Text);
 			}
 			catch (Exception ex)
 			{
@@ -27,7 +27,7 @@ namespace WindowsApplication2
 			}
 			// A value above the rated current is reported and the tab is not redrawn. The dirty
 			// flag below is still set either way.
-			if ((num1 > this.ed_I))
+			if ((Max_I_float > this.ed_I))
 			{
 				if ((this.flag_language == 0))
 				{
