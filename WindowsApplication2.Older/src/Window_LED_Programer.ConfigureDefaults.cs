@@ -18,7 +18,7 @@ namespace WindowsApplication2 {
 		/// </summary>
 		public void send_param_datas(byte flag_data_type)
 		{
-			float num1,num2;
+			float set_current,max_current;
 			// Each data byte sits at an even index and is followed by an 0xFF filler. Protocol one
 			// sends bytes 0..166 with the checksum at 166, so only 167 of the 180 bytes are used.
 			byte[] newData =new byte[180];								//发送数组一，用于发送协议一
@@ -63,15 +63,15 @@ namespace WindowsApplication2 {
 							if(checkBox_update_current_settings.Checked == true)
 							{
 								//驱动并行输出电流设定
-								num1=(float)Convert.ToDouble(textBox_Set100_I.Text);
-								num2=(float)Convert.ToDouble(textBox_Max100_I.Text);
-								num1=AdjustCurrent(selected_model,num1,num2);  //输出恒流点校正为型号的输出恒流点
+								set_current=(float)Convert.ToDouble(textBox_Set100_I.Text);
+								max_current=(float)Convert.ToDouble(textBox_Max100_I.Text);
+								set_current=AdjustCurrent(selected_model,set_current,max_current);  //输出恒流点校正为型号的输出恒流点
 								// The set current is scaled to 0..1023 against the model maximum
 								// and truncated. For example, 350 of 700 gives 511.5, which
 								// becomes 511 = 0x01FF, sent as 0x01 at byte 14 and 0xFF at byte
 								// 16. A set current above the maximum exceeds 1023 and aborts the
 								// send below.
-								I_16_data=(ushort)(1023*(num1/num2));		   //如果输出配置是INOM，型号的输出恒流点需要映射到0-1024
+								I_16_data=(ushort)(1023*(set_current/max_current));		   //如果输出配置是INOM，型号的输出恒流点需要映射到0-1024
 
 								if(I_16_data<=1023)
 								{

@@ -21,9 +21,8 @@ namespace WindowsApplication2
 			}
 			catch (Exception ex)
 			{
-				Exception exception1 = ex;
 				this.textBox_Max_I.Text = (Convert.ToString(this.ed_I));
-				MessageBox.Show(exception1.Message);
+				MessageBox.Show(ex.Message);
 			}
 			// A value above the rated current is reported and the tab is not redrawn. The dirty
 			// flag below is still set either way.
@@ -197,10 +196,10 @@ namespace WindowsApplication2
 		/// </summary>
 		private void panel2_MouseDown(object sender, MouseEventArgs e)
 		{
-			int num1 = e.X;
-			int num2 = e.Y;
-			this.textBox_X.Text = (Convert.ToString(num1));
-			this.textBox_Y.Text = (Convert.ToString(num2));
+			int mouse_x = e.X;
+			int mouse_y = e.Y;
+			this.textBox_X.Text = (Convert.ToString(mouse_x));
+			this.textBox_Y.Text = (Convert.ToString(mouse_y));
 			if ((this.flag_GSBC_change == 1))
 			{
 				// The flag is cleared only when the check passes, so invalid parameters raise the
@@ -227,20 +226,20 @@ namespace WindowsApplication2
 		{
 			double px_per_volt = (0.0);
 			ushort y_vmax = 0;
-			ushort num5 = 0;
+			ushort y_vmin = 0;
 			ushort x_iset = 0;
 			Graphics graphics1 = this.tabPage1.CreateGraphics();
 			Pen pen1 = new Pen(Color.CadetBlue);
 			Pen pen2 = new Pen(Color.Red, 2);
 			Pen pen3 = new Pen(Color.Gray, 2);
 			pen1.DashStyle = DashStyle.DashDot;
-			ushort num7 = 0;
+			ushort grid_i = 0;
 			// 11 grid lines each way. Columns are 33 px apart across the 330-pixel current axis (x
 			// 35..365), and rows are 23 px apart across the 230-pixel voltage axis (y 30..260).
-			for (num7 = 0; num7 <= 10; num7++)
+			for (grid_i = 0; grid_i <= 10; grid_i++)
 			{
-				graphics1.DrawLine(pen1, 35 + num7 * 33, 30, 35 + num7 * 33, 260);
-				graphics1.DrawLine(pen1, 35, 30 + num7 * 23, 365, 30 + num7 * 23);
+				graphics1.DrawLine(pen1, 35 + grid_i * 33, 30, 35 + grid_i * 33, 260);
+				graphics1.DrawLine(pen1, 35, 30 + grid_i * 23, 365, 30 + grid_i * 23);
 			}
 			pen1.DashStyle = DashStyle.Solid;
 			pen1.Color = Color.CadetBlue;
@@ -286,13 +285,13 @@ namespace WindowsApplication2
 			// ed_U = 150 gives 2, so 1.15 px/V over 200 V.
 			px_per_volt = 2.3 / (ushort)(this.ed_U / 100f + 1f);
 			y_vmax = (ushort)(260 - (int)(px_per_volt * this.ed_U));
-			num5 = (ushort)(260 - (int)(px_per_volt * this.zx_U));
+			y_vmin = (ushort)(260 - (int)(px_per_volt * this.zx_U));
 			pen3.DashStyle = DashStyle.Dash;
 			// X positions are 35 + 330 × fraction of full current, and P_min_value is a percent.
 			// The upper dashed line ends where constant power meets ed_U, at current ed_P/ed_U in
 			// amps over ed_I in amps.
 			graphics1.DrawLine(pen3, (float)(35 + (int)(330 * this.P_min_value * 0.01)), (float)y_vmax, 35f + 330f * (this.ed_P / this.ed_U) / (this.ed_I / 1000f), (float)y_vmax);
-			graphics1.DrawLine(pen3, 35 + (int)(330 * this.P_min_value * 0.01), (int)num5, 365, (int)num5);
+			graphics1.DrawLine(pen3, 35 + (int)(330 * this.P_min_value * 0.01), (int)y_vmin, 365, (int)y_vmin);
 			int x_right = 365;
 			// Y of the voltage at which the constant-power curve reaches rated current ed_I (in
 			// mA, hence /1000). For example, ed_P = 40 and ed_I = 1000 give 40 V.
@@ -356,8 +355,8 @@ namespace WindowsApplication2
 				this.CurrentPowerLab.Text = "恒功率曲线";
 				this.setILabel.Text = "编程工作区域";
 			}
-			graphics1.DrawLine(pen3, 365, (int)num5, 365, 260 - (int)(px_per_volt * (this.ed_P / (this.ed_I / 1000f))));
-			graphics1.DrawLine(pen3, 35 + (int)(330 * this.P_min_value * 0.01), (int)y_vmax, 35 + (int)(330 * this.P_min_value * 0.01), (int)num5);
+			graphics1.DrawLine(pen3, 365, (int)y_vmin, 365, 260 - (int)(px_per_volt * (this.ed_P / (this.ed_I / 1000f))));
+			graphics1.DrawLine(pen3, 35 + (int)(330 * this.P_min_value * 0.01), (int)y_vmax, 35 + (int)(330 * this.P_min_value * 0.01), (int)y_vmin);
 			// When the set current is a small share of I_max, the Vmax label moves inside the area
 			// so it does not clash with the left-hand labels.
 			if ((this.I_set / this.I_max > 0.3))
@@ -369,7 +368,7 @@ namespace WindowsApplication2
 				this.VMax.Location = new Point(35 + (int)(330 * this.P_min_value * 0.01 + 2d), y_vmax + 2);
 			}
 			this.VMax.Text = ("Vmax=" + Convert.ToString(this.ed_U) + "V");
-			this.VMin.Location = new Point(35 + (int)(330 * this.P_min_value * 0.01), num5 + 4);
+			this.VMin.Location = new Point(35 + (int)(330 * this.P_min_value * 0.01), y_vmin + 4);
 			this.VMin.Text = ("Vmin=" + Convert.ToString(this.zx_U) + "V");
 			// sj_I is re-read from the text box on every paint; a bad entry restores ed_I and
 			// reports the parse error.
@@ -379,9 +378,8 @@ namespace WindowsApplication2
 			}
 			catch (Exception ex)
 			{
-				Exception exception1 = ex;
 				this.textBox_Max_I.Text = (Convert.ToString(this.ed_I));
-				MessageBox.Show(exception1.Message);
+				MessageBox.Show(ex.Message);
 			}
 			try
 			{
@@ -406,9 +404,9 @@ namespace WindowsApplication2
 						graphics1.DrawEllipse(pen2, x_iset - 2, y_vmax - 2, 4, 4);
 						// Width and height must both be positive before the gradient brush is
 						// built, so an empty area draws nothing.
-						if (((x_iset - (35 + (int)(330 * this.P_min_value * 0.01))) > 0) && ((num5 - y_vmax) > 0))
+						if (((x_iset - (35 + (int)(330 * this.P_min_value * 0.01))) > 0) && ((y_vmin - y_vmax) > 0))
 						{
-							Rectangle rectangle1 = new Rectangle(35 + (int)(330 * this.P_min_value * 0.01), (int)y_vmax, x_iset - (35 + (int)(330 * this.P_min_value * 0.01)), num5 - y_vmax);
+							Rectangle rectangle1 = new Rectangle(35 + (int)(330 * this.P_min_value * 0.01), (int)y_vmax, x_iset - (35 + (int)(330 * this.P_min_value * 0.01)), y_vmin - y_vmax);
 							if ((this.bOsramver))
 							{
 								LinearGradientBrush gradientBrush1 = new LinearGradientBrush(rectangle1, Color.PeachPuff, Color.DarkOrange, LinearGradientMode.Horizontal);
@@ -435,9 +433,9 @@ namespace WindowsApplication2
 						graphics1.DrawEllipse(pen2, x_iset - 2, y_iset - 2, 4, 4);
 						// Same positivity guard as the capped case, but measured from the curve
 						// point down to Vmin.
-						if (((x_iset - (35 + (int)(330 * this.P_min_value * 0.01))) > 0) && ((num5 - y_iset) > 0))
+						if (((x_iset - (35 + (int)(330 * this.P_min_value * 0.01))) > 0) && ((y_vmin - y_iset) > 0))
 						{
-							Rectangle rectangle2 = new Rectangle(35 + (int)(330 * this.P_min_value * 0.01), y_iset, x_iset - (35 + (int)(330 * this.P_min_value * 0.01)), num5 - y_iset);
+							Rectangle rectangle2 = new Rectangle(35 + (int)(330 * this.P_min_value * 0.01), y_iset, x_iset - (35 + (int)(330 * this.P_min_value * 0.01)), y_vmin - y_iset);
 							if ((this.bOsramver))
 							{
 								LinearGradientBrush gradientBrush3 = new LinearGradientBrush(rectangle2, Color.PeachPuff, Color.DarkOrange, LinearGradientMode.Horizontal);
@@ -556,12 +554,11 @@ namespace WindowsApplication2
 			}
 			catch (Exception ex)
 			{
-				Exception exception1 = ex;
 				this.textBox_Max100_I.Text = ("1000");
 				this.textBox_Set100_I.Text = ("1000");
 				this.I_max = 1000f;
 				this.I_set = 1000f;
-				MessageBox.Show(exception1.Message);
+				MessageBox.Show(ex.Message);
 			}
 			this.tabPage1.Refresh();
 		}
@@ -579,12 +576,11 @@ namespace WindowsApplication2
 			}
 			catch (Exception ex)
 			{
-				Exception exception1 = ex;
 				this.textBox_Max100_I.Text = (Convert.ToString(this.max_I_buf[((int)Math.Round((double)this.selected_series % MAXSERIES)), ((int)Math.Round((double)this.selected_model % MAXMODEL))]));
 				this.textBox_Set100_I.Text = (Convert.ToString(this.def_I_buf[((int)Math.Round((double)this.selected_series % MAXSERIES)), ((int)Math.Round((double)this.selected_model % MAXMODEL))]));
 				this.I_max = (this.max_I_buf[((int)Math.Round((double)this.selected_series % MAXSERIES)), ((int)Math.Round((double)this.selected_model % MAXMODEL))]);
 				this.I_set = (this.def_I_buf[((int)Math.Round((double)this.selected_series % MAXSERIES)), ((int)Math.Round((double)this.selected_model % MAXMODEL))]);
-				MessageBox.Show(exception1.Message);
+				MessageBox.Show(ex.Message);
 			}
 			this.tabPage1.Refresh();
 		}
@@ -606,10 +602,9 @@ namespace WindowsApplication2
 			}
 			catch (Exception ex)
 			{
-				Exception exception1 = ex;
 				this.textBox_OTP.Text = ("90");
 				this.Value_OTP = 90;
-				MessageBox.Show(exception1.Message);
+				MessageBox.Show(ex.Message);
 			}
 		}
 
@@ -626,7 +621,7 @@ namespace WindowsApplication2
 				{
 					if (this.serialPort1.IsOpen)
 					{
-						byte num1 = 0;
+						byte frame_sum = 0;
 						txBuffer1[0] = 77;
 						txBuffer1[1] = 255;
 						txBuffer1[2] = 79;
@@ -637,14 +632,14 @@ namespace WindowsApplication2
 						txBuffer1[7] = 255;
 						txBuffer1[8] = 84;
 						txBuffer1[9] = 255;
-						num1 = 0;
-						byte num2 = 0;
+						frame_sum = 0;
+						byte frame_i = 0;
 						do
 						{
-							num1 = (byte)(num1 + txBuffer1[num2]);
-							num2++;
-						} while (num2 <= 9);
-						txBuffer1[10] = num1;
+							frame_sum = (byte)(frame_sum + txBuffer1[frame_i]);
+							frame_i++;
+						} while (frame_i <= 9);
+						txBuffer1[10] = frame_sum;
 						// A request is sent only while no other exchange is pending (flag_send ==
 						// 0). Otherwise the click does nothing.
 						if ((flag_send == 0))
@@ -796,10 +791,9 @@ namespace WindowsApplication2
 			}
 			catch (Exception ex)
 			{
-				Exception exception1 = ex;
 				this.textBox_OTP.Text = ("90");
 				this.Value_OTP = 90;
-				MessageBox.Show(exception1.Message);
+				MessageBox.Show(ex.Message);
 			}
 		}
 
@@ -1010,7 +1004,7 @@ namespace WindowsApplication2
 				{
 					if (this.serialPort1.IsOpen)
 					{
-						byte num1 = 0;
+						byte frame_sum = 0;
 						txBuffer2[0] = 77;
 						txBuffer2[1] = 255;
 						txBuffer2[2] = 79;
@@ -1025,14 +1019,14 @@ namespace WindowsApplication2
 						txBuffer2[11] = 255;
 						txBuffer2[12] = 33;
 						txBuffer2[13] = 255;
-						num1 = 0;
-						byte num2 = 0;
+						frame_sum = 0;
+						byte frame_i = 0;
 						do
 						{
-							num1 = (byte)(num1 + txBuffer2[num2]);
-							num2++;
-						} while (num2 <= 13);
-						txBuffer2[14] = num1;
+							frame_sum = (byte)(frame_sum + txBuffer2[frame_i]);
+							frame_i++;
+						} while (frame_i <= 13);
+						txBuffer2[14] = frame_sum;
 						if ((this.flag_send == 0))
 						{
 							if ((this.serialPort1.BytesToRead > 0))

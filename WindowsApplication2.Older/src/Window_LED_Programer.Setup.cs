@@ -268,7 +268,7 @@ namespace WindowsApplication2
 			double ff = 20;
 			Graphics g = this.tabPage2_2.CreateGraphics();
 			Pen pen1 = new Pen(Color.CadetBlue);
-			Pen pen_red = new Pen(Color.Blue, 2);
+			Pen pen_curve = new Pen(Color.Blue, 2);
 
 			for (x = 55; x <= 335; x += 20)
 			{
@@ -318,12 +318,12 @@ namespace WindowsApplication2
 					Point pp2 = new Point(35 + (int)(minute_sum * (ff / 60)), 285 - (int)((double)step_p[i].Value * 2.8));
 					if (!first)
 					{
-						g.DrawLine(pen_red, pp1, pp2);
+						g.DrawLine(pen_curve, pp1, pp2);
 					}
 					first = false;
 					minute_sum += (int)(step_h[i].Value * 60 + step_m[i].Value);
 					pp1 = new Point(35 + (int)(Math.Min(minute_sum, minute_limit) * (ff / 60)), pp2.Y);
-					g.DrawLine(pen_red, pp2, pp1);
+					g.DrawLine(pen_curve, pp2, pp1);
 					if (minute_sum >= minute_limit)
 					{
 						break;
