@@ -95,7 +95,7 @@ namespace WindowsApplication2
             g.DrawLine(pen1, 35, 285, 335,285);
             Point pp1=new Point(0,0);
             Point pp2 = new Point(0, 0);
-            Pen pen_red = new Pen(Color.Blue, 2);
+            Pen pen_curve = new Pen(Color.Blue, 2);
 
             // Clamping first makes the curve show the step levels after the minimum has been
             // applied.
@@ -199,7 +199,7 @@ namespace WindowsApplication2
                     // pp1 still holds the (0,0) placeholder.
                     if (flag_first_t > 0)
                     {
-                        g.DrawLine(pen_red, pp1, pp2);
+                        g.DrawLine(pen_curve, pp1, pp2);
                     }
                     pp1 = pp2;
                     minute_sum = (ushort)(minute_sum + (numericUpDown_time_ctr_H1.Value * 60 + numericUpDown_time_ctr_M1.Value));
@@ -209,13 +209,13 @@ namespace WindowsApplication2
                     if (minute_sum >= minute_limit)
                     {
                         pp2.X = 35 + (int)(minute_limit * (ff / 60));
-                        g.DrawLine(pen_red, pp1, pp2);
+                        g.DrawLine(pen_curve, pp1, pp2);
                         return;
                     }
                     else
                     {
                         pp2.X = 35 + (int)(minute_sum * (ff / 60));
-                        g.DrawLine(pen_red, pp1, pp2);
+                        g.DrawLine(pen_curve, pp1, pp2);
                         pp1 = pp2;
                         flag_first_t+=2;
                     }
@@ -239,7 +239,7 @@ namespace WindowsApplication2
 
                     if (flag_first_t > 0)
                     {
-                        g.DrawLine(pen_red, pp1, pp2);
+                        g.DrawLine(pen_curve, pp1, pp2);
                     }
                     pp1 = pp2;
 
@@ -247,13 +247,13 @@ namespace WindowsApplication2
                     if (minute_sum >= minute_limit)
                     {
                         pp2.X = 35 + (int)(minute_limit * (ff / 60));
-                        g.DrawLine(pen_red, pp1, pp2);
+                        g.DrawLine(pen_curve, pp1, pp2);
                         return;
                     }
                     else
                     {
                         pp2.X = 35 + (int)(minute_sum * (ff / 60));
-                        g.DrawLine(pen_red, pp1, pp2);
+                        g.DrawLine(pen_curve, pp1, pp2);
                         pp1 = pp2;
                         flag_first_t +=4;
                     }
@@ -277,7 +277,7 @@ namespace WindowsApplication2
 
                     if (flag_first_t > 0)
                     {
-                        g.DrawLine(pen_red, pp1, pp2);
+                        g.DrawLine(pen_curve, pp1, pp2);
                     }
                     pp1 = pp2;
 
@@ -285,13 +285,13 @@ namespace WindowsApplication2
                     if (minute_sum >= minute_limit)
                     {
                         pp2.X = 35 + (int)(minute_limit * (ff / 60));
-                        g.DrawLine(pen_red, pp1, pp2);
+                        g.DrawLine(pen_curve, pp1, pp2);
                         return;
                     }
                     else
                     {
                         pp2.X = 35 + (int)(minute_sum * (ff / 60));
-                        g.DrawLine(pen_red, pp1, pp2);
+                        g.DrawLine(pen_curve, pp1, pp2);
                         pp1 = pp2;
                         flag_first_t +=4;
                     }
@@ -315,7 +315,7 @@ namespace WindowsApplication2
 
                     if (flag_first_t > 0)
                     {
-                        g.DrawLine(pen_red, pp1, pp2);
+                        g.DrawLine(pen_curve, pp1, pp2);
                     }
                     pp1 = pp2;
 
@@ -323,13 +323,13 @@ namespace WindowsApplication2
                     if (minute_sum >= minute_limit)
                     {
                         pp2.X = 35 + (int)(minute_limit * (ff / 60));
-                        g.DrawLine(pen_red, pp1, pp2);
+                        g.DrawLine(pen_curve, pp1, pp2);
                         return;
                     }
                     else 
                     {
                         pp2.X = 35 + (int)(minute_sum * (ff / 60));
-                        g.DrawLine(pen_red, pp1, pp2);
+                        g.DrawLine(pen_curve, pp1, pp2);
                         pp1 = pp2;
                         flag_first_t += 4;
                     }
@@ -353,7 +353,7 @@ namespace WindowsApplication2
 
                     if (flag_first_t > 0)
                     {
-                        g.DrawLine(pen_red, pp1, pp2);
+                        g.DrawLine(pen_curve, pp1, pp2);
                     }
                     pp1 = pp2;
 
@@ -361,13 +361,13 @@ namespace WindowsApplication2
                     if (minute_sum >= minute_limit)
                     {
                         pp2.X = 35 + (int)(minute_limit * (ff / 60));
-                        g.DrawLine(pen_red, pp1, pp2);
+                        g.DrawLine(pen_curve, pp1, pp2);
                         return;
                     }
                     else
                     {
                         pp2.X = 35 + (int)(minute_sum * (ff / 60));
-                        g.DrawLine(pen_red, pp1, pp2);
+                        g.DrawLine(pen_curve, pp1, pp2);
                         pp1 = pp2;
                         flag_first_t += 4;
                     }
@@ -391,7 +391,7 @@ namespace WindowsApplication2
 
                     if (flag_first_t > 0)
                     {
-                        g.DrawLine(pen_red, pp1, pp2);
+                        g.DrawLine(pen_curve, pp1, pp2);
                     }
                     pp1 = pp2;
 
@@ -399,13 +399,13 @@ namespace WindowsApplication2
                     if (minute_sum >= minute_limit)
                     {
                         pp2.X = 35 + (int)(minute_limit * (ff / 60));
-                        g.DrawLine(pen_red, pp1, pp2);
+                        g.DrawLine(pen_curve, pp1, pp2);
                         return;
                     }
                     else
                     {
                         pp2.X = 35 + (int)(minute_sum * (ff / 60));
-                        g.DrawLine(pen_red, pp1, pp2);
+                        g.DrawLine(pen_curve, pp1, pp2);
                         pp1 = pp2;
                         flag_first_t += 4;
                     }
@@ -429,7 +429,7 @@ namespace WindowsApplication2
 
                     if (flag_first_t > 0)
                     {
-                        g.DrawLine(pen_red, pp1, pp2);
+                        g.DrawLine(pen_curve, pp1, pp2);
                     }
                     pp1 = pp2;
 
@@ -437,13 +437,13 @@ namespace WindowsApplication2
                     if (minute_sum >= minute_limit)
                     {
                         pp2.X = 35 + (int)(minute_limit * (ff / 60));
-                        g.DrawLine(pen_red, pp1, pp2);
+                        g.DrawLine(pen_curve, pp1, pp2);
                         return;
                     }
                     else
                     {
                         pp2.X = 35 + (int)(minute_sum * (ff / 60));
-                        g.DrawLine(pen_red, pp1, pp2);
+                        g.DrawLine(pen_curve, pp1, pp2);
                         pp1 = pp2;
                         flag_first_t += 4;
                     }
@@ -477,7 +477,7 @@ namespace WindowsApplication2
                     // this pass.
                     minute_sum = minute_limit;
                     pp2.X = 35 + (int)(minute_limit * (ff / 60));
-                    g.DrawLine(pen_red, pp1, pp2);
+                    g.DrawLine(pen_curve, pp1, pp2);
                 }
 
                 // Without cycling, this stores minute_limit (900 or 1800), not the length of the
@@ -486,7 +486,7 @@ namespace WindowsApplication2
                 time_ctr_long_sum = minute_sum;
             }
             pen1.Dispose();
-            pen_red.Dispose();
+            pen_curve.Dispose();
             g.Dispose();
            
            

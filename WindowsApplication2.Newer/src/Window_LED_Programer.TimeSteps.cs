@@ -826,10 +826,10 @@ namespace WindowsApplication2
             // Pixels per volt: 230 px of height over the axis top. With ed_U = 250 that is 2.3 / 3
             // ≈ 0.767, so the voltage line sits at y = 260 − 191 = 69.
             px_per_volt = 2.3 / ((ushort)((this.ed_U / 100f) + 1f));
-            ushort num5 = (ushort)(260 - ((int)(px_per_volt * this.ed_U)));
-            graphics.DrawLine(pen3, 35f, (float)num5, (float)0x16d, (float)num5);
+            ushort y_vmax = (ushort)(260 - ((int)(px_per_volt * this.ed_U)));
+            graphics.DrawLine(pen3, 35f, (float)y_vmax, (float)0x16d, (float)y_vmax);
             // Closes the rated-voltage line down to the x axis at the right edge.
-            graphics.DrawLine(pen3, (float)0x16d, (float)num5, (float)0x16d, 260f);
+            graphics.DrawLine(pen3, (float)0x16d, (float)y_vmax, (float)0x16d, 260f);
             try
             {
                 // sj_I is read from the text box on every paint. Bad text puts back ed_I and shows
@@ -848,13 +848,13 @@ namespace WindowsApplication2
                 // 365, and half of ed_I lands at 200.
                 if (this.ed_I >= this.sj_I)
                 {
-                    ushort num7 = (ushort)(35f + ((330f * this.sj_I) / this.ed_I));
-                    graphics.DrawLine(pen2, (float)num7, (float)num5, (float)num7, 260f);
+                    ushort x_iset = (ushort)(35f + ((330f * this.sj_I) / this.ed_I));
+                    graphics.DrawLine(pen2, (float)x_iset, (float)y_vmax, (float)x_iset, 260f);
                 }
             }
-            catch (Exception exception2)
+            catch (Exception exception)
             {
-                MessageBox.Show(exception2.Message);
+                MessageBox.Show(exception.Message);
             }
             pen.Dispose();
             pen2.Dispose();

@@ -18,9 +18,9 @@ namespace WindowsApplication2
             // Sized for 16 bytes, though the probe frame below writes only the first 6.
             byte[] buffer = new byte[0x10];
             byte num;
-            int num2;
+            int read_word;
             ushort error_bits = 0;
-            int num5;
+            int grid_pos;
             Graphics g;
             Pen pen;
             // Each redraw counter is a delay in ticks. Setting it to N repaints once, N ticks
@@ -51,13 +51,13 @@ namespace WindowsApplication2
                     // steps of 18. The black axes are drawn last, so they sit on top of the grid.
                     g = this.panel_compensate.CreateGraphics();
                     pen = new Pen(Color.CadetBlue);
-                    for (num5 = 0x37; num5 <= 0x22b; num5 += 20)
+                    for (grid_pos = 0x37; grid_pos <= 0x22b; grid_pos += 20)
                     {
-                        g.DrawLine(pen, num5, 0x41, num5, 0x119);
+                        g.DrawLine(pen, grid_pos, 0x41, grid_pos, 0x119);
                     }
-                    for (num5 = 0x41; num5 <= 0x119; num5 += 0x12)
+                    for (grid_pos = 0x41; grid_pos <= 0x119; grid_pos += 0x12)
                     {
-                        g.DrawLine(pen, 0x37, num5, 0x22b, num5);
+                        g.DrawLine(pen, 0x37, grid_pos, 0x22b, grid_pos);
                     }
                     pen.Color = Color.Black;
                     g.DrawLine(pen, 0x37, 0x41, 0x37, 0x119);
@@ -153,13 +153,13 @@ namespace WindowsApplication2
                         MessageBox.Show(exception.Message + "  read series");
                         this.flag_read_ok = 0;
                     }
-                    num2 = ((this.read_byte[5] << 8) & 0xff00) | (this.read_byte[6] & 0xff);
+                    read_word = ((this.read_byte[5] << 8) & 0xff00) | (this.read_byte[6] & 0xff);
                     // Bytes 7 and 8 are a big-endian current. For example, 0x01 followed by 0xF4
                     // gives 500. This value replaces the model default that
                     // change_model_follow_series put into textBox_Max_I, so it must come after the
                     // series step.
-                    num2 = ((this.read_byte[7] << 8) & 0xff00) | (this.read_byte[8] & 0xff);
-                    this.textBox_Max_I.Text = Convert.ToString((float)num2);
+                    read_word = ((this.read_byte[7] << 8) & 0xff00) | (this.read_byte[8] & 0xff);
+                    this.textBox_Max_I.Text = Convert.ToString((float)read_word);
                     if ((this.read_byte[9] & 0x80) != 0)
                     {
                         this.checkBox_enable_up.Checked = true;
@@ -525,9 +525,9 @@ namespace WindowsApplication2
                             this.textBox_IP14.Text = Convert.ToString(this.read_byte[0x33 + (2 * (this.read_byte[0x12] - 1))]);
                         }
                     }
-                    catch (Exception exception2)
+                    catch (Exception exception)
                     {
-                        MessageBox.Show(exception2.Message + "  read driver param");
+                        MessageBox.Show(exception.Message + "  read driver param");
                         this.flag_read_ok = 0;
                     }
                     // flag_send is cleared before the message boxes, so a later tick does not
@@ -807,14 +807,14 @@ namespace WindowsApplication2
                 if (this.flag_read_ok == 7)
                 {
                     this.flag_read_ok = 8;
-                    byte num2 = (byte) (this.read_byte[4] & 0x1f);
+                    byte savedModel = (byte) (this.read_byte[4] & 0x1f);
                     if ((this.read_byte[9] & 0x10) == 0x10)
                     {
-                        num2 = (byte) (num2 + 0x20);
+                        savedModel = (byte) (savedModel + 0x20);
                     }
-                    if (num2 < this.model_count[this.comboBox_series.SelectedIndex])
+                    if (savedModel < this.model_count[this.comboBox_series.SelectedIndex])
                     {
-                        this.comboBox_model.SelectedIndex = num2;
+                        this.comboBox_model.SelectedIndex = savedModel;
                     }
                     else
                     {
